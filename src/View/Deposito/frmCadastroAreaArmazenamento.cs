@@ -28,7 +28,7 @@ namespace MarketWMS.View.Deposito
             base.depoisDePrepararInsercao();
             // On insert the depot is forced to the logged-in user's depot and locked; sector
             // lookups below depend on it being set.
-            depositoMTextBoxLookup.SetValorLookup(Acesso.UsuarioLogado.Value.Deposito.Codigo.Value.ToString());
+            depositoMTextBoxLookup.SetValorLookup(Market.Model.Entity.Sistema.Acesso.UsuarioLogado.Value.Deposito.Codigo.Value.ToString());
             depositoMTextBoxLookup.MKT.SomenteLeitura = true;
 
             setorMTextBoxLookup.Focus();

@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using Market.Base.Forms.Componentes.MKT.Repository;
+
+namespace Market.Base.Forms.Componentes.MKTNumericUpDown
+{
+    public class MNumericUpDown : NumericUpDown
+    {
+        public MNumericUpDown()
+        {
+            MKT = new MRepository(this);
+        }
+
+        public MRepository MKT { get; private set; }
+        public Label LabelTitulo { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Market.Base.Forms.View.Acesso
+{
+    public class frmConsultaGrupoSistema : frmBaseConsulta
+    {
+        public frmConsultaGrupoSistema()
+        {
+            consultaAutomaticaHabilitada = true;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Market.Base.Forms.View.Acesso
+{
+    public class frmConsultaUsuario : frmBaseConsulta
+    {
+        public frmConsultaUsuario()
+        {
+            consultaAutomaticaHabilitada = true;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Market.Model.Lookup.Estoque.Produto
+{
+    public class LookupProduto : Lookup<global::Market.Model.Entity.Estoque.Produto>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Market.Model.Entity.WMS.Cadastro;
+
+namespace Market.Model.Lookup.WMS.Cadastro
+{
+    public class LookupTipoArmazenamento : Lookup<TipoArmazenamento>
+    {
+    }
+}

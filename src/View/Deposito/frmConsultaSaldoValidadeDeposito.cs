@@ -1,0 +1,10 @@
+namespace MarketWMS.View.Deposito
+{
+    public class frmConsultaSaldoValidadeDeposito : Market.Base.Forms.View.frmBaseConsulta
+    {
+        public frmConsultaSaldoValidadeDeposito()
+        {
+            consultaAutomaticaHabilitada = true;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Market.Model.Entity;
+
+namespace MarketWMS.View.Expedicao
+{
+    public partial class frmCadastroVeiculo : Market.Base.Forms.View.frmBaseCadastro
+    {
+        public frmCadastroVeiculo()
+        {
+        }
+
+        protected override IBaseDado criarInstanciaDado()
+        {
+            return new Market.Model.Entity.WMS.Cadastro.Veiculo();
+        }
+    }
+}
