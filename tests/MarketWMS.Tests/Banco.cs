@@ -33,6 +33,8 @@ namespace MarketWMS.Tests
 
         public static void Preparar()
         {
+            if (!criado)
+                Application.ThreadException += (s, e) => System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.Exception).Throw();
             using (var conexao = new NpgsqlConnection("Server=127.0.0.1;Port=5432;Database=postgres;User Id=postgres;Password=postgres;Pooling=false;"))
             {
                 conexao.Open();

@@ -71,6 +71,20 @@ namespace Market.Model.Lookup
             SetLookup(encontrado);
         }
 
+        /// <summary>
+        /// Reads the row with this code whose properties also equal the values given (e.g. the depot);
+        /// no such row leaves the lookup empty.
+        /// </summary>
+        public void SetLookup(string codigo, string[] propriedades, object[] valores)
+        {
+            int numero;
+            T encontrado = null;
+            if (int.TryParse((codigo ?? string.Empty).Trim(), out numero))
+                encontrado = (T)DaoGenerico.Carregar(typeof(T), new[] { DaoGenerico.GetChave(typeof(T)).Name }.Concat(propriedades).ToArray(),
+                    new object[] { numero }.Concat(valores).ToArray());
+            SetLookup(encontrado);
+        }
+
         /// <summary>Points the lookup at this entity (null leaves it empty).</summary>
         public void SetLookup(T entidade)
         {

@@ -18,6 +18,41 @@ namespace Market.Base.Forms.Componentes.MKT.Repository
         public MRepository(Control dono)
         {
             this.dono = dono;
+            dono.DataBindings.CollectionChanged += (s, e) =>
+            {
+                var binding = e.Element as Binding;
+                if (e.Action == System.ComponentModel.CollectionChangeAction.Add && binding != null)
+                {
+                    binding.Format += formatar;
+                    binding.Parse += interpretar;
+                }
+            };
+        }
+
+        /// <summary>The record's value as the control shows it (bool as CheckState, numbers as decimal).</summary>
+        private static void formatar(object sender, ConvertEventArgs e)
+        {
+            if (e.DesiredType == typeof(CheckState))
+                e.Value = e.Value is bool ? ((bool)e.Value ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate;
+            else if (e.DesiredType == typeof(string))
+                e.Value = e.Value == null ? string.Empty : e.Value.ToString();
+            else if (e.DesiredType == typeof(decimal))
+                e.Value = e.Value == null ? 0m : Convert.ToDecimal(e.Value);
+        }
+
+        /// <summary>The control's value as the record's property takes it.</summary>
+        private static void interpretar(object sender, ConvertEventArgs e)
+        {
+            var tipo = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
+            var anulavel = tipo != e.DesiredType || !e.DesiredType.IsValueType;
+            if (e.Value is CheckState)
+                e.Value = (CheckState)e.Value == CheckState.Indeterminate && anulavel ? (object)null : (CheckState)e.Value == CheckState.Checked;
+            else if (e.Value == null || e.Value is string && ((string)e.Value).Trim() == string.Empty)
+                e.Value = anulavel ? null : Activator.CreateInstance(tipo);
+            else if (tipo.IsEnum)
+                e.Value = Enum.Parse(tipo, e.Value.ToString());
+            else if (tipo != typeof(object))
+                e.Value = Convert.ChangeType(e.Value, tipo);
         }
 
         public bool AtributoSomenteLeitura { get; set; }
