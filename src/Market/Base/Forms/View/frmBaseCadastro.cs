@@ -272,6 +272,8 @@ namespace Market.Base.Forms.View
             habilitarCampos();
             aoExibirRegistro();
             depoisDePrepararInsercao();
+            // The screen may have filled the new record (e.g. copies): show those values.
+            bdsPrincipal.ResetBindings(false);
         }
 
         private void prepararAlteracao(IBaseDado registro)
