@@ -201,7 +201,10 @@ namespace Market.Base.Forms.View
                 return;
             lerFiltros();
             IList linhas = ObjConsulta.Consultar(ucConsulta.LimiteRetorno);
+            // Mono's grid neither regenerates its columns nor survives an emptied list unless rebound.
+            ucConsulta.Grid.DataSource = null;
             bdsConsulta.DataSource = linhas;
+            ucConsulta.Grid.DataSource = bdsConsulta;
             ucConsulta.EsconderColunasDeLista();
             lblTotalLinhas.Text = linhas.Count + " registro(s)";
             if (focarGrid || ucConsulta.FocarGridAposConsulta)
