@@ -87,7 +87,8 @@ namespace Market.Base.Forms.View
             ucConsulta.LinhaEscolhida += (s, e) => { if (modoRetorno) confirmar(); };
 
             pnlFotter.Dock = DockStyle.Bottom;
-            pnlFotter.Height = 35;
+            // Full width before the buttons are anchored to its right edge.
+            pnlFotter.Size = new Size(621, 35);
             configurarBotao(pnlFotter, btnAjuda, "", RepositoryMButton.TipoBtn.Ajuda, new Point(3, 3), new Size(38, 27));
             configurarBotao(pnlFotter, btnNovo, "Novo", RepositoryMButton.TipoBtn.Novo, new Point(46, 3), new Size(80, 27));
             configurarBotao(pnlFotter, btnAlterar, "Alterar", RepositoryMButton.TipoBtn.Alterar, new Point(132, 3), new Size(80, 27));
