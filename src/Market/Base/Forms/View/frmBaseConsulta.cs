@@ -202,6 +202,9 @@ namespace Market.Base.Forms.View
             lerFiltros();
             IList linhas = ObjConsulta.Consultar(ucConsulta.LimiteRetorno);
             bdsConsulta.DataSource = linhas;
+            // Mono's grid builds no columns when the source's item type changes: bind it again.
+            ucConsulta.Grid.DataSource = null;
+            ucConsulta.Grid.DataSource = bdsConsulta;
             ucConsulta.EsconderColunasDeLista();
             lblTotalLinhas.Text = linhas.Count + " registro(s)";
             if (focarGrid || ucConsulta.FocarGridAposConsulta)
