@@ -124,6 +124,7 @@ namespace MarketWMS.Tests
             Tela.Clicar(frm, "btnConsultar");
             Banco.Executar("delete from produto_estoque where nr_produto = @p0; delete from produto where nr_produto = @p0", excluido);
 
+            grid.CurrentCell = grid.Rows[1].Cells[0];
             grid.SelectAll();
             Tela.Clicar(frm, "btnGerarIV");
 

@@ -201,9 +201,10 @@ namespace Market.Base.Forms.View
                 return;
             lerFiltros();
             IList linhas = ObjConsulta.Consultar(ucConsulta.LimiteRetorno);
-            bdsConsulta.DataSource = linhas;
-            // Mono's grid builds no columns when the source's item type changes: bind it again.
+            // The grid is bound again around the change: Mono's grid builds no columns for a new item
+            // type, and fails on a current row that the new list no longer has.
             ucConsulta.Grid.DataSource = null;
+            bdsConsulta.DataSource = linhas;
             ucConsulta.Grid.DataSource = bdsConsulta;
             ucConsulta.EsconderColunasDeLista();
             lblTotalLinhas.Text = linhas.Count + " registro(s)";
