@@ -202,7 +202,8 @@ namespace Market.Base.Forms.View
                 return;
             lerFiltros();
             IList linhas = ObjConsulta.Consultar(ucConsulta.LimiteRetorno);
-            // Mono's grid neither regenerates its columns nor survives an emptied list unless rebound.
+            // The grid is bound again around the change: Mono's grid builds no columns for a new item
+            // type, and fails on a current row that the new list no longer has.
             ucConsulta.Grid.DataSource = null;
             bdsConsulta.DataSource = linhas;
             ucConsulta.Grid.DataSource = bdsConsulta;
