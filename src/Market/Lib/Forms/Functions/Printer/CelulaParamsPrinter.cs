@@ -1,10 +1,16 @@
-using System;
+using System.IO;
 
 namespace Market.Lib.Forms.Functions.Printer
 {
     /// <summary>The cell label settings, saved as an XML file in the program's folder.</summary>
     public class CelulaParamsPrinter
     {
+        /// <summary>A new instance holds the defaults; a saved file overwrites them.</summary>
+        public CelulaParamsPrinter()
+        {
+            RestaurarPadrao();
+        }
+
         public int Altura { get; set; }
         public int Espacamento { get; set; }
         public int Deslocamento { get; set; }
@@ -12,17 +18,19 @@ namespace Market.Lib.Forms.Functions.Printer
 
         public string GetFile()
         {
-            throw new NotImplementedException("issue 5");
+            return Path.Combine(Path.GetDirectoryName(typeof(CelulaParamsPrinter).Assembly.Location), "CelulaParamsPrinter.xml");
         }
 
         public bool Vazio()
         {
-            throw new NotImplementedException("issue 5");
+            return Altura == 0 && Espacamento == 0 && Deslocamento == 0;
         }
 
         public void RestaurarPadrao()
         {
-            throw new NotImplementedException("issue 5");
+            Altura = 200;
+            Espacamento = 24;
+            Deslocamento = 0;
         }
     }
 }
