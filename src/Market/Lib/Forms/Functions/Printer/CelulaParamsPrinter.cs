@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 
 namespace Market.Lib.Forms.Functions.Printer
@@ -18,7 +19,7 @@ namespace Market.Lib.Forms.Functions.Printer
 
         public string GetFile()
         {
-            return Path.Combine(Path.GetDirectoryName(typeof(CelulaParamsPrinter).Assembly.Location), "CelulaParamsPrinter.xml");
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CelulaParamsPrinter.xml");
         }
 
         public bool Vazio()
