@@ -37,7 +37,7 @@ namespace MarketWMS.Tests
         }
 
         /// <summary>A new cell of the logged depot, typed in frmCadastroCelula.</summary>
-        private static frmCadastroCelula novaCelula(int deposito, int setor)
+        private static frmCadastroCelula novaCelula(int setor)
         {
             var frm = new frmCadastroCelula();
             frm.Show();
@@ -73,7 +73,7 @@ namespace MarketWMS.Tests
             var areaOutra = inserir("area_armazenamento", outro, "A2");
             var area = inserir("area_armazenamento", deposito, "A1");
 
-            var frm = novaCelula(deposito, setorOutro);
+            var frm = novaCelula(setorOutro);
             var celula = (Celula)Tela.Campo<object>(frm, "dado");
             Assert.Equal(deposito, celula.Deposito.Codigo);
             Assert.True(Tela.Campo<MTextBoxLookup>(frm, "depositoMTextBoxLookup").MKT.SomenteLeitura);
@@ -107,7 +107,7 @@ namespace MarketWMS.Tests
         public void ImprimeEtiquetaDaCelulaGravada()
         {
             var deposito = Banco.LogarComDeposito();
-            var frm = novaCelula(deposito, inserir("setor", deposito, "S1"));
+            var frm = novaCelula(inserir("setor", deposito, "S1"));
             Tela.Clicar(frm, "btnGravar");
             var celula = (Celula)Tela.Campo<object>(frm, "dado");
 
@@ -159,7 +159,7 @@ namespace MarketWMS.Tests
         public void CelulaNaoGravadaNaoImprime()
         {
             var deposito = Banco.LogarComDeposito();
-            var frm = novaCelula(deposito, inserir("setor", deposito, "S1"));
+            var frm = novaCelula(inserir("setor", deposito, "S1"));
             Tela.Clicar(frm, "btnImprimirEtiqueta");
             Assert.Equal(new[] { "Informação: Conclua o cadastro gravando a célula antes de imprimir a etiqueta." }, Banco.Mensagens);
             Assert.Empty(impresso());
