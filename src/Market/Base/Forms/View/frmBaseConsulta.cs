@@ -202,7 +202,6 @@ namespace Market.Base.Forms.View
             lerFiltros();
             IList linhas = ObjConsulta.Consultar(ucConsulta.LimiteRetorno);
             bdsConsulta.DataSource = linhas;
-            ucConsulta.EsconderColunasDeLista();
             lblTotalLinhas.Text = linhas.Count + " registro(s)";
             if (focarGrid || ucConsulta.FocarGridAposConsulta)
                 ucConsulta.FocarGridConsulta();

@@ -14,6 +14,7 @@ namespace Market.Base.Forms.View.UserControls.Grid
 
         private readonly DataGridView grid = new DataGridView();
         private readonly Label lblCabecalho = new Label();
+        private BindingSource fonte;
 
         public ucConsulta()
         {
@@ -66,7 +67,17 @@ namespace Market.Base.Forms.View.UserControls.Grid
         {
             grid.MultiSelect = multiSelecao;
             grid.AutoGenerateColumns = true;
-            grid.DataSource = bds;
+            fonte = bds;
+            fonte.DataSourceChanged += vincular;
+            vincular(this, EventArgs.Empty);
+        }
+
+        /// <summary>Binds the grid to the source anew: mono's grid keeps its old columns when the source's list is replaced.</summary>
+        private void vincular(object sender, EventArgs e)
+        {
+            grid.DataSource = null;
+            grid.DataSource = fonte;
+            EsconderColunasDeLista();
         }
 
         /// <summary>Hides the columns of detail lists.</summary>
@@ -79,6 +90,9 @@ namespace Market.Base.Forms.View.UserControls.Grid
 
         public void EncerrarUC()
         {
+            if (fonte != null)
+                fonte.DataSourceChanged -= vincular;
+            fonte = null;
             grid.DataSource = null;
         }
 
