@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using Market.Lib.Persistence.Database.SGDB;
 using Market.Model.Dao;
+using Market.Model.Entity;
 
 namespace Market.Model.Search
 {
@@ -52,6 +53,14 @@ namespace Market.Model.Search
         }
 
         public string UltimoSql { get; private set; }
+
+        /// <summary>The record a row stands for, read anew (with its details): by default the row's own entity.</summary>
+        public virtual IBaseDado GetDado(object linha)
+        {
+            var dado = linha as IBaseDado;
+            return dado == null ? null : DaoGenerico.Carregar(dado.GetType(), new[] { DaoGenerico.GetChave(dado.GetType()).Name },
+                new[] { DaoGenerico.GetChave(dado.GetType()).GetValue(dado) });
+        }
 
         public IList Consultar(int? limite = null)
         {

@@ -14,6 +14,9 @@ namespace Market.Model.Search
         /// <summary>Runs the search with the filters' values; at most <paramref name="limite"/> rows when given.</summary>
         IList Consultar(int? limite = null);
 
+        /// <summary>The record a row stands for, as its edit screen opens it; null when there is none.</summary>
+        Market.Model.Entity.IBaseDado GetDado(object linha);
+
         /// <summary>The SQL the last run used, without its limit; its parameters are kept by BaseConsulta.</summary>
         string UltimoSql { get; }
     }

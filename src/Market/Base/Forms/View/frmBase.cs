@@ -39,7 +39,7 @@ namespace Market.Base.Forms.View
                 .Cast<Market.Model.Entity.Sistema.Menu>().ToList();
             if (menus.Count == 0)
                 return true;
-            var grupo = usuario.Grupo.Value;
+            var grupo = usuario.Grupo.Vazio ? null : DaoGenerico.Carregar<GrupoSistema>(usuario.Grupo.Codigo.Value);
             return grupo != null && grupo.Menus.Any(m => menus.Any(menu => menu.Codigo == m.Menu.Codigo));
         }
 
@@ -63,7 +63,7 @@ namespace Market.Base.Forms.View
             if (!DesignMode && verificaPermissoes() && !TemPermissao(GetType()))
             {
                 Recusado = true;
-                Msg.Alerta("Seu usuário não tem permissão para acessar esta tela.", "", Text);
+                Msg.Alerta("Seu usuário não tem permissão para acessar esta tela.");
                 Close();
                 return;
             }

@@ -235,42 +235,49 @@ namespace Market.Base.Forms.View
             return DialogResult == DialogResult.OK ? dadoRetorno : null;
         }
 
-        /// <summary>In a search opened by ShowConsultaRetorno, returns the selected row.</summary>
+        /// <summary>
+        /// In a search opened by ShowConsultaRetorno, returns the selected row; elsewhere it runs the
+        /// search again (screens style this button as a refresh).
+        /// </summary>
         protected virtual void confirmar()
         {
-            if (!modoRetorno || getDadoSelecionado() == null)
-                return;
-            dadoRetorno = getDadoSelecionado();
-            DialogResult = DialogResult.OK;
-            Close();
+            if (!modoRetorno)
+                consultar(true);
+            else if (getDadoSelecionado() != null)
+            {
+                dadoRetorno = getDadoSelecionado();
+                DialogResult = DialogResult.OK;
+                Close();
+            }
         }
 
         /// <summary>Opens the registered edit screen on a new record or on the selected one.</summary>
         private void abrirCadastro(bool alterar)
         {
             var tipo = getTipoFrmCadastro();
-            var selecionado = getDadoSelecionado() as IBaseDado;
+            var selecionado = getDado();
             if (tipo == null || alterar && selecionado == null)
                 return;
             using (var frm = (frmBaseCadastro)Activator.CreateInstance(tipo))
             {
                 frm.MenuForm = MenuForm;
                 if (alterar)
-                    frm.SetDadoAlteracao(recarregar(selecionado), false);
+                    frm.SetDadoAlteracao(selecionado, false);
                 frm.ShowDialog(this);
             }
             consultar(true);
         }
 
-        private static IBaseDado recarregar(IBaseDado dado)
+        /// <summary>The record the selected row stands for, read anew.</summary>
+        private IBaseDado getDado()
         {
-            var chave = DaoGenerico.GetChave(dado.GetType());
-            return chave == null ? dado : DaoGenerico.Carregar(dado.GetType(), new[] { chave.Name }, new[] { chave.GetValue(dado) }) ?? dado;
+            var linha = getDadoSelecionado();
+            return linha == null ? null : ObjConsulta.GetDado(linha);
         }
 
         private void excluirSelecionado()
         {
-            var selecionado = getDadoSelecionado() as IBaseDado;
+            var selecionado = getDado();
             if (selecionado == null || !Msg.Confirmar("Excluir o registro selecionado?"))
                 return;
             try

@@ -1,3 +1,7 @@
+using Market.Model.Dao;
+using Market.Model.Entity;
+using Market.Model.Entity.WMS.Cadastro;
+
 namespace Market.Model.Search.WMS.Cadastro
 {
     /// <summary>The products of a depot; the first column of a row is the product number.</summary>
@@ -14,6 +18,11 @@ namespace Market.Model.Search.WMS.Cadastro
                 + "pd.cd_deposito, pd.cd_setor as \"CdSetor\", pd.cd_tipo_armazenamento as \"CdTipoArmazenamento\", "
                 + "pd.ds_manuseio as \"Manuseio\", pd.ds_nivel_controle_validade as \"NivelControleValidade\" "
                 + "from produto_deposito pd join produto p on p.nr_produto = pd.nr_produto";
+        }
+
+        public override IBaseDado GetDado(object linha)
+        {
+            return DaoGenerico.Carregar<ProdutoDeposito>(((ConsultaProdutoDepositoRetorno)linha).CdProdutoDeposito);
         }
     }
 

@@ -48,20 +48,11 @@ namespace Market.Base.Forms.View.UserControls.Grid
         public bool VisivelLimiteRetorno { get; set; }
         public bool VisivelOcultarDetalhes { get; set; }
 
-        /// <summary>Several rows may be selected.</summary>
-        public bool MultiSelecao
-        {
-            get { return grid.MultiSelect; }
-            set { grid.MultiSelect = value; }
-        }
-
         /// <summary>The style of each cell; none gives the normal style.</summary>
         public EstiloCelulaEvent EstiloCelula { get; set; }
 
         /// <summary>Raised on a double click on a row.</summary>
         public event EventHandler LinhaEscolhida;
-
-        public DataGridView Grid { get { return grid; } }
 
         public void IniciarUC<T>(BindingSource bds, object menuForm, string nome, bool multiSelecao)
         {
@@ -124,13 +115,14 @@ namespace Market.Base.Forms.View.UserControls.Grid
             var estilo = EstiloCelula == null ? TipoEstiloConsulta.Qry_Normal
                 : EstiloCelula(linha, grid.Columns[e.ColumnIndex].DataPropertyName, e.Value, Convert.ToString(e.Value), e.RowIndex,
                     grid.CurrentRow == null ? -1 : grid.CurrentRow.Index);
-            AplicarEstilo(e.CellStyle, estilo, e.Value);
+            aplicarEstilo(e.CellStyle, estilo, e.Value);
         }
 
+        private static readonly Font fontePequena = new Font(SystemFonts.DefaultFont.FontFamily, 7.5F, FontStyle.Bold);
+
         /// <summary>Gives a cell the look of its style.</summary>
-        public static void AplicarEstilo(DataGridViewCellStyle estilo, TipoEstiloConsulta tipo, object valor)
+        private static void aplicarEstilo(DataGridViewCellStyle estilo, TipoEstiloConsulta tipo, object valor)
         {
-            var pequena = new Font(SystemFonts.DefaultFont.FontFamily, 7.5F, FontStyle.Bold);
             switch (tipo)
             {
                 case TipoEstiloConsulta.Qry_Numero_Normal:
@@ -144,17 +136,17 @@ namespace Market.Base.Forms.View.UserControls.Grid
                 case TipoEstiloConsulta.cinzaPequenaCentro:
                     estilo.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     estilo.BackColor = Color.Gainsboro;
-                    estilo.Font = pequena;
+                    estilo.Font = fontePequena;
                     break;
                 case TipoEstiloConsulta.azulPequenaCentro:
                     estilo.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     estilo.BackColor = Color.LightSkyBlue;
-                    estilo.Font = pequena;
+                    estilo.Font = fontePequena;
                     break;
                 case TipoEstiloConsulta.vermelhoPequenaCentro:
                     estilo.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     estilo.BackColor = Color.LightCoral;
-                    estilo.Font = pequena;
+                    estilo.Font = fontePequena;
                     break;
                 default:
                     estilo.Alignment = valor is decimal || valor is int ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
