@@ -157,7 +157,7 @@ namespace Market.Base.Forms.View
             if (Recusado)
                 return;
             if (ObjConsulta != null && (Text == Name || string.IsNullOrEmpty(Text)))
-                Text = ObjConsulta.Titulo;
+                Text = MenuForm != null ? MenuForm.Nome : ObjConsulta.Titulo;
             antesDeCarregarFiltros();
             carregarFiltros();
             var temCadastro = getTipoFrmCadastro() != null;
