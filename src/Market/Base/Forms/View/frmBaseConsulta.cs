@@ -88,13 +88,12 @@ namespace Market.Base.Forms.View
 
             pnlFotter.Dock = DockStyle.Bottom;
             pnlFotter.Height = 35;
-            configurarBotao(pnlFotter, btnAjuda, "", RepositoryMButton.TipoBtn.Ajuda, new Point(3, 3), new Size(38, 27));
+            configurarBotao(pnlFotter, btnAjuda, "?", RepositoryMButton.TipoBtn.Ajuda, new Point(3, 3), new Size(38, 27));
             configurarBotao(pnlFotter, btnNovo, "Novo", RepositoryMButton.TipoBtn.Novo, new Point(46, 3), new Size(80, 27));
             configurarBotao(pnlFotter, btnAlterar, "Alterar", RepositoryMButton.TipoBtn.Alterar, new Point(132, 3), new Size(80, 27));
             configurarBotao(pnlFotter, btnExcluir, "Excluir", RepositoryMButton.TipoBtn.Excluir, new Point(218, 3), new Size(80, 27));
             configurarBotao(pnlFotter, btnConfirmar, "Confirmar", RepositoryMButton.TipoBtn.Confirmar, new Point(440, 3), new Size(90, 27));
             configurarBotao(pnlFotter, btnSair, "Sair", RepositoryMButton.TipoBtn.Sair, new Point(536, 3), new Size(80, 27));
-            btnConfirmar.Anchor = btnSair.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btnNovo.Click += (s, e) => abrirCadastro(false);
             btnAlterar.Click += (s, e) => abrirCadastro(true);
             btnExcluir.Click += (s, e) => excluirSelecionado();
