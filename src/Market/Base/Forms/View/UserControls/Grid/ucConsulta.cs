@@ -24,7 +24,7 @@ namespace Market.Base.Forms.View.UserControls.Grid
             grid.AllowUserToDeleteRows = false;
             grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             grid.RowHeadersVisible = false;
-            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             grid.BackgroundColor = Color.White;
             grid.CellFormatting += grid_CellFormatting;
             grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && LinhaEscolhida != null) LinhaEscolhida(this, EventArgs.Empty); };
