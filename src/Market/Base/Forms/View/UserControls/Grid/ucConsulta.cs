@@ -63,11 +63,15 @@ namespace Market.Base.Forms.View.UserControls.Grid
             vincular(this, EventArgs.Empty);
         }
 
-        /// <summary>Binds the grid to the source anew: mono's grid keeps its old columns when the source's list is replaced.</summary>
+        /// <summary>
+        /// Binds the grid to the source anew and sizes its columns: mono's grid keeps its old columns
+        /// when the source's list is replaced, and sizes new ones before their rows.
+        /// </summary>
         private void vincular(object sender, EventArgs e)
         {
             grid.DataSource = null;
             grid.DataSource = fonte;
+            grid.AutoResizeColumns();
             EsconderColunasDeLista();
         }
 
