@@ -54,6 +54,8 @@ namespace Market.Model.Search
 
         public string UltimoSql { get; private set; }
 
+        public IList<string> Colunas { get; private set; }
+
         /// <summary>The record a row stands for, read anew (with its details): by default the row's own entity.</summary>
         public virtual IBaseDado GetDado(object linha)
         {
@@ -91,7 +93,9 @@ namespace Market.Model.Search
             var lista = new List<T>();
             using (var conexao = Conexao.Abrir())
             {
-                foreach (DataRow linha in conexao.Consultar(sql + (limite.HasValue ? " limit " + limite.Value : ""), parametros.ToArray()).Rows)
+                var tabela = conexao.Consultar(sql + (limite.HasValue ? " limit " + limite.Value : ""), parametros.ToArray());
+                Colunas = typeof(T).GetProperties().Where(p => tabela.Columns.Contains(DaoGenerico.GetColuna(p) ?? p.Name)).Select(p => p.Name).ToList();
+                foreach (DataRow linha in tabela.Rows)
                     lista.Add(DaoGenerico.Criar<T>(linha));
             }
             return lista;

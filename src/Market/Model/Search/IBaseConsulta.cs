@@ -14,6 +14,9 @@ namespace Market.Model.Search
         /// <summary>Runs the search with the filters' values; at most <paramref name="limite"/> rows when given.</summary>
         IList Consultar(int? limite = null);
 
+        /// <summary>The properties of the rows that the last run's SQL filled.</summary>
+        IList<string> Colunas { get; }
+
         /// <summary>The record a row stands for, as its edit screen opens it; null when there is none.</summary>
         Market.Model.Entity.IBaseDado GetDado(object linha);
 

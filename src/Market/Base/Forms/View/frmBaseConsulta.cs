@@ -201,6 +201,7 @@ namespace Market.Base.Forms.View
             lerFiltros();
             IList linhas = ObjConsulta.Consultar(ucConsulta.LimiteRetorno);
             bdsConsulta.DataSource = linhas;
+            ucConsulta.ExibirSomente(ObjConsulta.Colunas);
             lblTotalLinhas.Text = linhas.Count + " registro(s)";
             if (focarGrid || ucConsulta.FocarGridAposConsulta)
                 ucConsulta.FocarGridConsulta();

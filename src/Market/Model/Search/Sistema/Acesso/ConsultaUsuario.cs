@@ -11,7 +11,7 @@ namespace Market.Model.Search.Sistema.Acesso
 
         protected override string getSql()
         {
-            return "select * from usuario";
+            return "select cd_usuario, ds_login, nm_usuario, fl_sistema, nr_loja, cd_deposito, cd_grupo_sistema, dt_ultimo_acesso from usuario";
         }
     }
 }

@@ -83,6 +83,13 @@ namespace Market.Base.Forms.View.UserControls.Grid
                     coluna.Visible = false;
         }
 
+        /// <summary>Shows only the columns of these properties.</summary>
+        public void ExibirSomente(ICollection<string> propriedades)
+        {
+            foreach (DataGridViewColumn coluna in grid.Columns)
+                coluna.Visible = propriedades.Contains(coluna.DataPropertyName);
+        }
+
         public void EncerrarUC()
         {
             if (fonte != null)
