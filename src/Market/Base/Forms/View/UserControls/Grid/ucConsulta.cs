@@ -141,28 +141,27 @@ namespace Market.Base.Forms.View.UserControls.Grid
                     break;
                 case TipoEstiloConsulta.Qry_Numero_Difenrente:
                     estilo.Alignment = DataGridViewContentAlignment.MiddleRight;
-                    estilo.BackColor = Color.LightYellow;
-                    estilo.ForeColor = Color.DarkRed;
+                    colorir(estilo, Color.LightYellow, Color.DarkRed);
                     break;
                 case TipoEstiloConsulta.cinzaPequenaCentro:
-                    estilo.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                    estilo.BackColor = Color.Gainsboro;
-                    estilo.Font = fontePequena;
-                    break;
                 case TipoEstiloConsulta.azulPequenaCentro:
-                    estilo.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                    estilo.BackColor = Color.LightSkyBlue;
-                    estilo.Font = fontePequena;
-                    break;
                 case TipoEstiloConsulta.vermelhoPequenaCentro:
                     estilo.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                    estilo.BackColor = Color.LightCoral;
                     estilo.Font = fontePequena;
+                    colorir(estilo, tipo == TipoEstiloConsulta.cinzaPequenaCentro ? Color.Gainsboro
+                        : tipo == TipoEstiloConsulta.azulPequenaCentro ? Color.LightSkyBlue : Color.LightCoral, Color.Black);
                     break;
                 default:
                     estilo.Alignment = valor is decimal || valor is int ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
                     break;
             }
+        }
+
+        /// <summary>Colours a cell, on the selected row too.</summary>
+        private static void colorir(DataGridViewCellStyle estilo, Color fundo, Color texto)
+        {
+            estilo.BackColor = estilo.SelectionBackColor = fundo;
+            estilo.ForeColor = estilo.SelectionForeColor = texto;
         }
     }
 }
