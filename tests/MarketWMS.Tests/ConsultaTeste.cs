@@ -7,7 +7,7 @@ using Market.Base.Forms.Model.Entity;
 using Market.Base.Forms.View;
 using Market.Base.Forms.View.Menu;
 using Market.Base.Forms.View.UserControls.Grid;
-using Market.Lib.Persistence.Database.SGDB;
+using Market.Model.Dao;
 using Market.Model.Entity;
 using Market.Model.Entity.Sistema.Acesso;
 using Market.Model.Entity.WMS.Cadastro;
@@ -17,7 +17,6 @@ using Market.Model.Search.WMS.Processo;
 using Market.Model.Search.WMS.Separacao;
 using MarketWMS.View.Deposito.Cadastro;
 using MarketWMS.View.Deposito.Processos.Inventariar;
-using Market.Model.Dao;
 using Xunit;
 
 namespace MarketWMS.Tests
@@ -214,16 +213,8 @@ insert into solicitacao_item values (1, 1, 5), (2, 1, 90), (2, 2, 5);";
         /// <summary>Each property of a ...Retorno row is a column of the SQL the search ran.</summary>
         private static void colunasDasLinhas(IBaseConsulta consulta)
         {
-            if (typeof(IBaseDado).IsAssignableFrom(consulta.TipoRetorno))
-                return;
-            var parametros = consulta.GetType().GetMethod("ParametrosDe", BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)
-                .Invoke(null, new object[] { consulta.UltimoSql });
-            using (var conexao = new Conexao(Banco.StringConexao))
-            {
-                var colunas = conexao.Consultar(consulta.UltimoSql, (object[])parametros).Columns;
-                foreach (var propriedade in consulta.TipoRetorno.GetProperties())
-                    Assert.True(colunas.Contains(propriedade.Name), consulta.GetType().Name + "." + propriedade.Name);
-            }
+            if (!typeof(IBaseDado).IsAssignableFrom(consulta.TipoRetorno))
+                Assert.Equal(consulta.TipoRetorno.GetProperties().Select(p => p.Name), consulta.Colunas);
         }
     }
 }

@@ -60,8 +60,10 @@ namespace Market.Model.Search
         public virtual IBaseDado GetDado(object linha)
         {
             var dado = linha as IBaseDado;
-            return dado == null ? null : DaoGenerico.Carregar(dado.GetType(), new[] { DaoGenerico.GetChave(dado.GetType()).Name },
-                new[] { DaoGenerico.GetChave(dado.GetType()).GetValue(dado) });
+            if (dado == null)
+                return null;
+            var chave = DaoGenerico.GetChave(dado.GetType());
+            return DaoGenerico.Carregar(dado.GetType(), new[] { chave.Name }, new[] { chave.GetValue(dado) });
         }
 
         public IList Consultar(int? limite = null)
