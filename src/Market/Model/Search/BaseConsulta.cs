@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using Market.Lib.Persistence.Database.SGDB;
 using Market.Model.Dao;
+using Market.Model.Entity;
 
 namespace Market.Model.Search
 {
@@ -53,6 +54,18 @@ namespace Market.Model.Search
 
         public string UltimoSql { get; private set; }
 
+        public IList<string> Colunas { get; private set; }
+
+        /// <summary>The record a row stands for, read anew (with its details): by default the row's own entity.</summary>
+        public virtual IBaseDado GetDado(object linha)
+        {
+            var dado = linha as IBaseDado;
+            if (dado == null)
+                return null;
+            var chave = DaoGenerico.GetChave(dado.GetType());
+            return DaoGenerico.Carregar(dado.GetType(), new[] { chave.Name }, new[] { chave.GetValue(dado) });
+        }
+
         public IList Consultar(int? limite = null)
         {
             var parametros = getParametros().ToList();
@@ -82,7 +95,9 @@ namespace Market.Model.Search
             var lista = new List<T>();
             using (var conexao = Conexao.Abrir())
             {
-                foreach (DataRow linha in conexao.Consultar(sql + (limite.HasValue ? " limit " + limite.Value : ""), parametros.ToArray()).Rows)
+                var tabela = conexao.Consultar(sql + (limite.HasValue ? " limit " + limite.Value : ""), parametros.ToArray());
+                Colunas = typeof(T).GetProperties().Where(p => tabela.Columns.Contains(DaoGenerico.GetColuna(p) ?? p.Name)).Select(p => p.Name).ToList();
+                foreach (DataRow linha in tabela.Rows)
                     lista.Add(DaoGenerico.Criar<T>(linha));
             }
             return lista;
