@@ -6,6 +6,23 @@ namespace Market.Base.Forms.View.Menu
         public frmBaseConsultaMenu()
         {
             consultaAutomaticaHabilitada = true;
+            ucConsulta.LinhaEscolhida += (s, e) => { if (!Modal) confirmar(); };
+        }
+
+        /// <summary>
+        /// Opened from the menu bar, the chosen row's screen opens beside the main window; opened by
+        /// ShowConsultaRetorno (a search of menus), the row is returned.
+        /// </summary>
+        protected override void confirmar()
+        {
+            var menu = getDadoSelecionado() as Market.Model.Entity.Sistema.Menu;
+            if (Modal || menu == null)
+            {
+                base.confirmar();
+                return;
+            }
+            frmBaseMain.AbrirTela(menu, Owner);
+            Close();
         }
     }
 }
