@@ -16,11 +16,11 @@ namespace MarketWMS.View.Sistema
                     + "1. Depósito\n2. Setores\n3. Tipos de armazenamento\n4. Áreas de armazenamento\n"
                     + "5. Células\n6. Produtos do depósito"
             };
-            var btnFechar = new Market.Base.Forms.Componentes.Button.MButton { Name = "btnFechar", Text = "Fechar", Location = new Point(262, 150), Size = new Size(90, 27) };
+            var btnFechar = new Market.Base.Forms.Componentes.Button.MButton { Name = "btnFechar", Text = "Fechar", Location = new Point(332, 150), Size = new Size(90, 27) };
             btnFechar.Click += (s, e) => Close();
             Controls.AddRange(new Control[] { lblPassos, btnFechar });
             AcceptButton = CancelButton = btnFechar;
-            ClientSize = new Size(364, 189);
+            ClientSize = new Size(434, 189);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
             StartPosition = FormStartPosition.CenterParent;

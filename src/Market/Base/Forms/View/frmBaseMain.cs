@@ -96,6 +96,17 @@ namespace Market.Base.Forms.View
             depoisDeLogar();
         }
 
+        /// <summary>
+        /// Without a window manager (a bare X display under Mono) the main window is not activated after the
+        /// login, so Activated is raised here when the window shows and is not the active one.
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            if (ActiveForm != this)
+                OnActivated(e);
+        }
+
         /// <summary>Appends the error to the log beside the program.</summary>
         public static void ApplicationExecutionError(string sistema, Exception ex)
         {
