@@ -67,6 +67,8 @@ namespace Market.Base.Forms.View.UserControls.Grid
             grid.MultiSelect = multiSelecao;
             grid.AutoGenerateColumns = true;
             grid.DataSource = bds;
+            // Mono's grid does not rebind when the BindingSource is given another list.
+            bds.DataSourceChanged += (s, e) => { grid.DataSource = null; grid.DataSource = bds; };
         }
 
         /// <summary>Hides the columns of detail lists.</summary>
