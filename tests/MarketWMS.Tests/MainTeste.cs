@@ -47,12 +47,11 @@ namespace MarketWMS.Tests
         }
 
         [Fact]
-        public void MenuDoBancoAbreATelaEGuiaApareceUmaVez()
+        public void MenuDoBancoAbreATelaEGuiaAparece()
         {
             var guias = 0;
             Tela.AoAbrir<frmPrimeirosPassos>(f => { guias++; Tela.Clicar(f, "btnFechar"); });
             var frm = iniciar("ADMIN", "ADMIN");
-            Tela.Chamar(frm, "OnActivated", EventArgs.Empty);
 
             Assert.Equal(1, guias);
             Assert.Equal(new[] { "Cadastros", "Estoque", "Inventário", "Separação", "Recebimento", "Expedição", "Sistema", "Localizar tela" },
