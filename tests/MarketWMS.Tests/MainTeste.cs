@@ -63,6 +63,18 @@ namespace MarketWMS.Tests
         }
 
         [Fact]
+        public void SairDoLoginFechaOPrograma()
+        {
+            Tela.AoAbrir<frmLogin>(f => Tela.Clicar(f, "btnSair"));
+            var frm = new frmMain();
+            frm.Show();
+            Application.DoEvents();
+
+            Assert.True(frm.IsDisposed);
+            Assert.Null(UsuarioLogado.Value);
+        }
+
+        [Fact]
         public void LocalizarTelaAbreATelaEscolhida()
         {
             Tela.AoAbrir<frmPrimeirosPassos>(f => f.Close());

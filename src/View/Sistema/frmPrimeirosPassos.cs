@@ -25,7 +25,7 @@ namespace MarketWMS.View.Sistema
             ClientSize = new Size(434, 189);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             Text = "Primeiros passos";
         }
 

@@ -89,7 +89,8 @@ namespace Market.Base.Forms.View
             {
                 if (login.ShowDialog() != DialogResult.OK)
                 {
-                    Close();
+                    // Closed once the load is over: Mono fails on a main window closed inside its Load.
+                    BeginInvoke(new Action(Close));
                     return;
                 }
             }
