@@ -131,6 +131,7 @@ namespace MarketWMS.Tests
             Assert.Equal(new[] { "Atenção: Informe o login e a senha.", "Atenção: Informe o login e a senha.", "Erro: Login ou senha inválidos.",
                 "Erro: O usuário não está vinculado a nenhum depósito!" }, Banco.Mensagens);
             Assert.Null(UsuarioLogado.Value);
+            Assert.Null(Banco.Valor("select dt_ultimo_acesso from usuario where ds_login = 'JOAO'"));
             Assert.NotEqual(DialogResult.OK, frm.DialogResult);
         }
 
