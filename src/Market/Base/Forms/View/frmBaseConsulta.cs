@@ -88,13 +88,12 @@ namespace Market.Base.Forms.View
 
             pnlFotter.Dock = DockStyle.Bottom;
             pnlFotter.Height = 35;
-            configurarBotao(pnlFotter, btnAjuda, "", RepositoryMButton.TipoBtn.Ajuda, new Point(3, 3), new Size(38, 27));
+            configurarBotao(pnlFotter, btnAjuda, "?", RepositoryMButton.TipoBtn.Ajuda, new Point(3, 3), new Size(38, 27));
             configurarBotao(pnlFotter, btnNovo, "Novo", RepositoryMButton.TipoBtn.Novo, new Point(46, 3), new Size(80, 27));
             configurarBotao(pnlFotter, btnAlterar, "Alterar", RepositoryMButton.TipoBtn.Alterar, new Point(132, 3), new Size(80, 27));
             configurarBotao(pnlFotter, btnExcluir, "Excluir", RepositoryMButton.TipoBtn.Excluir, new Point(218, 3), new Size(80, 27));
             configurarBotao(pnlFotter, btnConfirmar, "Confirmar", RepositoryMButton.TipoBtn.Confirmar, new Point(440, 3), new Size(90, 27));
             configurarBotao(pnlFotter, btnSair, "Sair", RepositoryMButton.TipoBtn.Sair, new Point(536, 3), new Size(80, 27));
-            btnConfirmar.Anchor = btnSair.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btnNovo.Click += (s, e) => abrirCadastro(false);
             btnAlterar.Click += (s, e) => abrirCadastro(true);
             btnExcluir.Click += (s, e) => excluirSelecionado();
@@ -157,7 +156,7 @@ namespace Market.Base.Forms.View
             if (Recusado)
                 return;
             if (ObjConsulta != null && (Text == Name || string.IsNullOrEmpty(Text)))
-                Text = ObjConsulta.Titulo;
+                Text = MenuForm != null ? MenuForm.Nome : ObjConsulta.Titulo;
             antesDeCarregarFiltros();
             carregarFiltros();
             var temCadastro = getTipoFrmCadastro() != null;
@@ -201,8 +200,11 @@ namespace Market.Base.Forms.View
                 return;
             lerFiltros();
             IList linhas = ObjConsulta.Consultar(ucConsulta.LimiteRetorno);
+            // The grid is unbound while the list is replaced (ucConsulta binds it again): Mono's grid
+            // fails on a current row that the new list no longer has.
+            ucConsulta.Grid.DataSource = null;
             bdsConsulta.DataSource = linhas;
-            ucConsulta.EsconderColunasDeLista();
+            ucConsulta.ExibirSomente(ObjConsulta.Colunas);
             lblTotalLinhas.Text = linhas.Count + " registro(s)";
             if (focarGrid || ucConsulta.FocarGridAposConsulta)
                 ucConsulta.FocarGridConsulta();
@@ -236,42 +238,49 @@ namespace Market.Base.Forms.View
             return DialogResult == DialogResult.OK ? dadoRetorno : null;
         }
 
-        /// <summary>In a search opened by ShowConsultaRetorno, returns the selected row.</summary>
+        /// <summary>
+        /// In a search opened by ShowConsultaRetorno, returns the selected row; elsewhere it runs the
+        /// search again (screens style this button as a refresh).
+        /// </summary>
         protected virtual void confirmar()
         {
-            if (!modoRetorno || getDadoSelecionado() == null)
-                return;
-            dadoRetorno = getDadoSelecionado();
-            DialogResult = DialogResult.OK;
-            Close();
+            if (!modoRetorno)
+                consultar(true);
+            else if (getDadoSelecionado() != null)
+            {
+                dadoRetorno = getDadoSelecionado();
+                DialogResult = DialogResult.OK;
+                Close();
+            }
         }
 
         /// <summary>Opens the registered edit screen on a new record or on the selected one.</summary>
         private void abrirCadastro(bool alterar)
         {
             var tipo = getTipoFrmCadastro();
-            var selecionado = getDadoSelecionado() as IBaseDado;
+            var selecionado = getDado();
             if (tipo == null || alterar && selecionado == null)
                 return;
             using (var frm = (frmBaseCadastro)Activator.CreateInstance(tipo))
             {
                 frm.MenuForm = MenuForm;
                 if (alterar)
-                    frm.SetDadoAlteracao(recarregar(selecionado), false);
+                    frm.SetDadoAlteracao(selecionado, false);
                 frm.ShowDialog(this);
             }
             consultar(true);
         }
 
-        private static IBaseDado recarregar(IBaseDado dado)
+        /// <summary>The record the selected row stands for, read anew.</summary>
+        private IBaseDado getDado()
         {
-            var chave = DaoGenerico.GetChave(dado.GetType());
-            return chave == null ? dado : DaoGenerico.Carregar(dado.GetType(), new[] { chave.Name }, new[] { chave.GetValue(dado) }) ?? dado;
+            var linha = getDadoSelecionado();
+            return linha == null ? null : ObjConsulta.GetDado(linha);
         }
 
         private void excluirSelecionado()
         {
-            var selecionado = getDadoSelecionado() as IBaseDado;
+            var selecionado = getDado();
             if (selecionado == null || !Msg.Confirmar("Excluir o registro selecionado?"))
                 return;
             try

@@ -14,6 +14,7 @@ namespace Market.Base.Forms.View.UserControls.Grid
 
         private readonly DataGridView grid = new DataGridView();
         private readonly Label lblCabecalho = new Label();
+        private BindingSource fonte;
 
         public ucConsulta()
         {
@@ -23,7 +24,7 @@ namespace Market.Base.Forms.View.UserControls.Grid
             grid.AllowUserToDeleteRows = false;
             grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             grid.RowHeadersVisible = false;
-            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             grid.BackgroundColor = Color.White;
             grid.CellFormatting += grid_CellFormatting;
             grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && LinhaEscolhida != null) LinhaEscolhida(this, EventArgs.Empty); };
@@ -47,13 +48,6 @@ namespace Market.Base.Forms.View.UserControls.Grid
         public bool VisivelLimiteRetorno { get; set; }
         public bool VisivelOcultarDetalhes { get; set; }
 
-        /// <summary>Several rows may be selected.</summary>
-        public bool MultiSelecao
-        {
-            get { return grid.MultiSelect; }
-            set { grid.MultiSelect = value; }
-        }
-
         /// <summary>The style of each cell; none gives the normal style.</summary>
         public EstiloCelulaEvent EstiloCelula { get; set; }
 
@@ -66,7 +60,21 @@ namespace Market.Base.Forms.View.UserControls.Grid
         {
             grid.MultiSelect = multiSelecao;
             grid.AutoGenerateColumns = true;
-            grid.DataSource = bds;
+            fonte = bds;
+            fonte.DataSourceChanged += vincular;
+            vincular(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Binds the grid to the source anew and sizes its columns: mono's grid keeps its old columns
+        /// when the source's list is replaced, and sizes new ones before their rows.
+        /// </summary>
+        private void vincular(object sender, EventArgs e)
+        {
+            grid.DataSource = null;
+            grid.DataSource = fonte;
+            grid.AutoResizeColumns();
+            EsconderColunasDeLista();
         }
 
         /// <summary>Hides the columns of detail lists.</summary>
@@ -77,8 +85,18 @@ namespace Market.Base.Forms.View.UserControls.Grid
                     coluna.Visible = false;
         }
 
+        /// <summary>Shows only the columns of these properties.</summary>
+        public void ExibirSomente(ICollection<string> propriedades)
+        {
+            foreach (DataGridViewColumn coluna in grid.Columns)
+                coluna.Visible = propriedades.Contains(coluna.DataPropertyName);
+        }
+
         public void EncerrarUC()
         {
+            if (fonte != null)
+                fonte.DataSourceChanged -= vincular;
+            fonte = null;
             grid.DataSource = null;
         }
 
@@ -110,13 +128,14 @@ namespace Market.Base.Forms.View.UserControls.Grid
             var estilo = EstiloCelula == null ? TipoEstiloConsulta.Qry_Normal
                 : EstiloCelula(linha, grid.Columns[e.ColumnIndex].DataPropertyName, e.Value, Convert.ToString(e.Value), e.RowIndex,
                     grid.CurrentRow == null ? -1 : grid.CurrentRow.Index);
-            AplicarEstilo(e.CellStyle, estilo, e.Value);
+            aplicarEstilo(e.CellStyle, estilo, e.Value);
         }
 
+        private static readonly Font fontePequena = new Font(SystemFonts.DefaultFont.FontFamily, 7.5F, FontStyle.Bold);
+
         /// <summary>Gives a cell the look of its style.</summary>
-        public static void AplicarEstilo(DataGridViewCellStyle estilo, TipoEstiloConsulta tipo, object valor)
+        private static void aplicarEstilo(DataGridViewCellStyle estilo, TipoEstiloConsulta tipo, object valor)
         {
-            var pequena = new Font(SystemFonts.DefaultFont.FontFamily, 7.5F, FontStyle.Bold);
             switch (tipo)
             {
                 case TipoEstiloConsulta.Qry_Numero_Normal:
@@ -124,28 +143,27 @@ namespace Market.Base.Forms.View.UserControls.Grid
                     break;
                 case TipoEstiloConsulta.Qry_Numero_Difenrente:
                     estilo.Alignment = DataGridViewContentAlignment.MiddleRight;
-                    estilo.BackColor = Color.LightYellow;
-                    estilo.ForeColor = Color.DarkRed;
+                    colorir(estilo, Color.LightYellow, Color.DarkRed);
                     break;
                 case TipoEstiloConsulta.cinzaPequenaCentro:
-                    estilo.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                    estilo.BackColor = Color.Gainsboro;
-                    estilo.Font = pequena;
-                    break;
                 case TipoEstiloConsulta.azulPequenaCentro:
-                    estilo.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                    estilo.BackColor = Color.LightSkyBlue;
-                    estilo.Font = pequena;
-                    break;
                 case TipoEstiloConsulta.vermelhoPequenaCentro:
                     estilo.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                    estilo.BackColor = Color.LightCoral;
-                    estilo.Font = pequena;
+                    estilo.Font = fontePequena;
+                    colorir(estilo, tipo == TipoEstiloConsulta.cinzaPequenaCentro ? Color.Gainsboro
+                        : tipo == TipoEstiloConsulta.azulPequenaCentro ? Color.LightSkyBlue : Color.LightCoral, Color.Black);
                     break;
                 default:
                     estilo.Alignment = valor is decimal || valor is int ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
                     break;
             }
+        }
+
+        /// <summary>Colours a cell, on the selected row too.</summary>
+        private static void colorir(DataGridViewCellStyle estilo, Color fundo, Color texto)
+        {
+            estilo.BackColor = estilo.SelectionBackColor = fundo;
+            estilo.ForeColor = estilo.SelectionForeColor = texto;
         }
     }
 }
