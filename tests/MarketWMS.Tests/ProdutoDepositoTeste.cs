@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Market.Base.Forms.Componentes.MKTLookup;
 using Market.Base.Forms.View;
@@ -10,7 +11,7 @@ using Xunit;
 
 namespace MarketWMS.Tests
 {
-    public class ProdutoDepositoTeste
+    public class ProdutoDepositoTeste : IDisposable
     {
         private readonly int deposito, setor, tipo, area;
 
@@ -21,6 +22,12 @@ namespace MarketWMS.Tests
             setor = inserir("insert into setor (cd_deposito, nm_setor) values (@p0, 'SECOS') returning cd_setor", deposito);
             tipo = inserir("insert into tipo_armazenamento (cd_deposito, nm_tipo_armazenamento) values (@p0, 'PALETE') returning cd_tipo_armazenamento", deposito);
             area = inserir("insert into area_armazenamento (cd_deposito, cd_setor, nm_area_armazenamento) values (@p0, @p1, 'A1') returning cd_area_armazenamento", deposito, setor);
+        }
+
+        public void Dispose()
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
         }
 
         private static int inserir(string sql, params object[] valores)
@@ -91,7 +98,6 @@ namespace MarketWMS.Tests
             var frm = new frmConsultaProdutoDeposito();
             frm.Show();
             var grid = Tela.Campo<ucConsulta>(frm, "ucConsulta").Grid;
-            Assert.Equal("x", Tela.Campo<ToolStripStatusLabel>(frm, "lblTotalLinhas").Text + "|" + grid.Rows.Count + "|" + grid.Columns.Count + "|" + frm.ObjConsulta.UltimoSql);
             grid.ClearSelection();
             grid.Rows[0].Selected = grid.Rows[2].Selected = true;
             Tela.AoAbrir<frmCadastroProdutoDepositoPorPacote>(f =>
@@ -102,7 +108,7 @@ namespace MarketWMS.Tests
                     Tela.AoAbrir<frmConsultaAreaArmazenamento>(consulta => Tela.Clicar(consulta, "btnConfirmar"));
                     Tela.Clicar(f, "btnNovaArea");
                 }
-                Assert.Equal(1, Tela.Campo<BindingSource>(f, "bdsAreas").Count);
+                Assert.Single(Tela.Campo<BindingSource>(f, "bdsAreas"));
                 Tela.Clicar(f, "btnGravar");
             });
             Tela.Clicar(frm, "btnAlterarSelecionados");

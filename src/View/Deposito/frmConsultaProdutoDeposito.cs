@@ -22,8 +22,17 @@ namespace MarketWMS.View.Deposito
             configurarBotao(pnlFotter, btnAlterarTodos, "Alterar todos", RepositoryMButton.TipoBtn.Alterar, new Point(440, 3), new Size(100, 27));
             btnAlterarSelecionados.Name = "btnAlterarSelecionados";
             btnAlterarTodos.Name = "btnAlterarTodos";
-            btnAlterarSelecionados.Click += (s, e) => alterarPorPacote(frm => frm.AlterarSelecionados(getDadosSelecionados().Cast<ConsultaProdutoDepositoRetorno>().ToList()));
-            btnAlterarTodos.Click += (s, e) => alterarPorPacote(frm => frm.AlterarTodosOsResultados((ConsultaProdutoDepositoRetorno)ucConsulta.Grid.Rows[0].DataBoundItem, ObjConsulta.UltimoSql));
+            btnAlterarSelecionados.Click += (s, e) =>
+            {
+                var selecionados = getDadosSelecionados().Cast<ConsultaProdutoDepositoRetorno>().ToList();
+                if (selecionados.Count > 0)
+                    alterarPorPacote(frm => frm.AlterarSelecionados(selecionados));
+            };
+            btnAlterarTodos.Click += (s, e) =>
+            {
+                if (getTotalLinhas() > 0)
+                    alterarPorPacote(frm => frm.AlterarTodosOsResultados((ConsultaProdutoDepositoRetorno)ucConsulta.Grid.Rows[0].DataBoundItem, ObjConsulta.UltimoSql));
+            };
         }
 
         /// <summary>The search is opened from the menu too, with no caller to limit it: it shows only the logged depot.</summary>
@@ -37,8 +46,6 @@ namespace MarketWMS.View.Deposito
         /// <summary>Opens the bulk change on the products given and lists them again when they were changed.</summary>
         private void alterarPorPacote(Action<frmCadastroProdutoDepositoPorPacote> iniciar)
         {
-            if (getDadosSelecionados().Count == 0)
-                return;
             using (var frm = new frmCadastroProdutoDepositoPorPacote())
             {
                 frm.MenuForm = MenuForm;
