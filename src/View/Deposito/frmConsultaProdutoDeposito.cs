@@ -17,7 +17,10 @@ namespace MarketWMS.View.Deposito
         public frmConsultaProdutoDeposito()
         {
             consultaAutomaticaHabilitada = true;
-            ClientSize = new Size(800, 349);
+            // A wider footer holds the two buttons after Excluir; Confirmar and Sair keep to its right end.
+            ClientSize = new Size(760, 349);
+            btnConfirmar.Left = 579;
+            btnSair.Left = 675;
             configurarBotao(pnlFotter, btnAlterarSelecionados, "Alterar selecionados", RepositoryMButton.TipoBtn.Alterar, new Point(304, 3), new Size(130, 27));
             configurarBotao(pnlFotter, btnAlterarTodos, "Alterar todos", RepositoryMButton.TipoBtn.Alterar, new Point(440, 3), new Size(100, 27));
             btnAlterarSelecionados.Name = "btnAlterarSelecionados";

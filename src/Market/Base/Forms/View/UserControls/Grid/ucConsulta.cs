@@ -77,11 +77,11 @@ namespace Market.Base.Forms.View.UserControls.Grid
             EsconderColunasDeLista();
         }
 
-        /// <summary>Hides the columns of detail lists.</summary>
+        /// <summary>Hides the columns of detail lists and of a detail's link to its master.</summary>
         public void EsconderColunasDeLista()
         {
             foreach (DataGridViewColumn coluna in grid.Columns)
-                if (typeof(System.Collections.IList).IsAssignableFrom(coluna.ValueType))
+                if (typeof(System.Collections.IList).IsAssignableFrom(coluna.ValueType) || typeof(Market.Model.Entity.IBaseDado).IsAssignableFrom(coluna.ValueType))
                     coluna.Visible = false;
         }
 
