@@ -48,6 +48,7 @@ namespace Market.Base.Forms.View
         private bool fecharAoConcluir;
         private bool modoDetalhe;
         private bool preparando;
+        private Control chaveDeixada;
 
         public frmBaseCadastro()
         {
@@ -156,7 +157,18 @@ namespace Market.Base.Forms.View
             if (Recusado)
                 return;
             foreach (var controle in getControlesVinculados().Where(ehChave))
-                controle.Validated += (s, a) => sairDaChave((Control)s);
+            {
+                // Only a key field the user left acts: Mono also validates every control when
+                // the form closes, without any Leave.
+                controle.Leave += (s, a) => chaveDeixada = preparando ? null : (Control)s;
+                controle.Validated += (s, a) =>
+                {
+                    if (chaveDeixada != s)
+                        return;
+                    chaveDeixada = null;
+                    sairDaChave();
+                };
+            }
             depoisDeIniciarCadastro();
             if (inicio != null)
                 inicio();
@@ -255,10 +267,10 @@ namespace Market.Base.Forms.View
                 estadoCadastro = EstadoCadastro.EmEspera;
                 habilitarCampos();
                 aoEntrarEmEspera();
-                depoisDePrepararEmEspera();
-                var primeira = getControlesVinculados().FirstOrDefault(c => ehChave(c) && c.Enabled);
+                var primeira = getControlesVinculados().Where(c => ehChave(c) && c.Enabled && c.TabStop).OrderBy(c => c.TabIndex).FirstOrDefault();
                 if (primeira != null)
                     primeira.Focus();
+                depoisDePrepararEmEspera();
             }
             finally
             {
@@ -306,7 +318,7 @@ namespace Market.Base.Forms.View
             };
         }
 
-        private void sairDaChave(Control controle)
+        private void sairDaChave()
         {
             if (estadoCadastro != EstadoCadastro.EmEspera || preparando)
                 return;

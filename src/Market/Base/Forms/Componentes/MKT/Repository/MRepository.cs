@@ -23,6 +23,9 @@ namespace Market.Base.Forms.Componentes.MKT.Repository
                 var binding = e.Element as Binding;
                 if (e.Action == System.ComponentModel.CollectionChangeAction.Add && binding != null)
                 {
+                    // Mono may report the same binding as added twice: attach once.
+                    binding.Format -= formatar;
+                    binding.Parse -= interpretar;
                     binding.Format += formatar;
                     binding.Parse += interpretar;
                 }

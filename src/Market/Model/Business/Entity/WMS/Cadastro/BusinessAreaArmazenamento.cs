@@ -1,4 +1,4 @@
-using System;
+using Market.Model.Lookup.WMS.Cadastro;
 
 namespace Market.Model.Business.Entity.WMS.Cadastro
 {
@@ -7,7 +7,7 @@ namespace Market.Model.Business.Entity.WMS.Cadastro
         /// <summary>Fills the sector lookup from the sector with that code in the depot; none leaves it empty.</summary>
         public static void SetLookupSetor(object lookupObj, string lookupValue, int cdDeposito)
         {
-            throw new NotImplementedException("issue 4");
+            ((LookupSetor)lookupObj).SetLookup(lookupValue, new[] { "Deposito" }, new object[] { cdDeposito });
         }
     }
 }
