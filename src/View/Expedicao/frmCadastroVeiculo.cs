@@ -6,6 +6,7 @@ namespace MarketWMS.View.Expedicao
     {
         public frmCadastroVeiculo()
         {
+            InitializeComponent();
         }
 
         protected override IBaseDado criarInstanciaDado()

@@ -6,6 +6,7 @@ namespace MarketWMS.View.Deposito.Cadastro
     {
         public frmCadastroDeposito()
         {
+            InitializeComponent();
         }
 
         protected override IBaseDado criarInstanciaDado()

@@ -45,6 +45,7 @@ namespace Market.Base.Forms.View
         protected EstadoCadastro estadoCadastro;
 
         private Action inicio;
+        private bool carregado;
         private bool fecharAoConcluir;
         private bool modoDetalhe;
         private bool preparando;
@@ -169,6 +170,7 @@ namespace Market.Base.Forms.View
                     sairDaChave();
                 };
             }
+            carregado = true;
             depoisDeIniciarCadastro();
             if (inicio != null)
                 inicio();
@@ -300,7 +302,7 @@ namespace Market.Base.Forms.View
         {
             this.fecharAoConcluir = fecharAoConcluir;
             inicio = () => prepararAlteracao(registro);
-            if (IsHandleCreated)
+            if (carregado)
                 inicio();
         }
 

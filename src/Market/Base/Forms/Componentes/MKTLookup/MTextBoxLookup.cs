@@ -86,7 +86,8 @@ namespace Market.Base.Forms.Componentes.MKTLookup
 
         protected override void OnLeave(EventArgs e)
         {
-            if (!MKT.SomenteLeitura)
+            // A disabled field is only left when the screen moves the focus itself.
+            if (!MKT.SomenteLeitura && Enabled)
                 SetValorLookup(Text);
             base.OnLeave(e);
         }

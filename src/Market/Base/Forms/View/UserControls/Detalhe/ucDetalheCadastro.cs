@@ -75,6 +75,7 @@ namespace Market.Base.Forms.View.UserControls.Detalhe
             MenuForm = menuForm;
             criarItem = () => new T();
             HabilitarInserir = HabilitarAlterar = HabilitarExcluir = true;
+            Enabled = true;
             bdsDetalhe.DataSource = getLista();
             ucLista.EsconderColunasDeLista();
         }
@@ -127,9 +128,11 @@ namespace Market.Base.Forms.View.UserControls.Detalhe
             bdsDetalhe.Remove(item);
         }
 
+        /// <summary>Empties the list while no record is shown (the screen waits).</summary>
         public void LimparConsulta()
         {
             bdsDetalhe.DataSource = typeof(object);
+            Enabled = false;
         }
 
         public void EncerrarUC()
