@@ -286,6 +286,8 @@ namespace Market.Base.Forms.View
             habilitarCampos();
             aoExibirRegistro();
             depoisDePrepararInsercao();
+            // The hook may have changed the record itself (e.g. values copied from a lookup).
+            bdsPrincipal.ResetBindings(false);
         }
 
         private void prepararAlteracao(IBaseDado registro)
@@ -295,6 +297,7 @@ namespace Market.Base.Forms.View
             habilitarCampos();
             aoExibirRegistro();
             depoisDePrepararAlteracao();
+            bdsPrincipal.ResetBindings(false);
         }
 
         /// <summary>Shows a given record for change. With fecharAoConcluir the screen closes after saving or cancelling.</summary>
