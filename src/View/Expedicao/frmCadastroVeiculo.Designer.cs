@@ -27,8 +27,8 @@ namespace MarketWMS.View.Expedicao
             // 
             // codigoMTextBoxSearch
             // 
-            codigoLabel.Location = new Point(3, 15);
-            codigoLabel.Size = new Size(94, 13);
+            codigoLabel.Location = new Point(3, 12);
+            codigoLabel.Size = new Size(94, 20);
             codigoLabel.Text = "Código";
             codigoLabel.TextAlign = ContentAlignment.MiddleRight;
             this.codigoMTextBoxSearch.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Codigo", true));
@@ -39,8 +39,8 @@ namespace MarketWMS.View.Expedicao
             // 
             // placaMTextBox
             // 
-            placaLabel.Location = new Point(3, 41);
-            placaLabel.Size = new Size(94, 13);
+            placaLabel.Location = new Point(3, 38);
+            placaLabel.Size = new Size(94, 20);
             placaLabel.Text = "Placa";
             placaLabel.TextAlign = ContentAlignment.MiddleRight;
             this.placaMTextBox.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Placa", true));
@@ -52,8 +52,8 @@ namespace MarketWMS.View.Expedicao
             // 
             // descricaoMTextBox
             // 
-            descricaoLabel.Location = new Point(3, 67);
-            descricaoLabel.Size = new Size(94, 13);
+            descricaoLabel.Location = new Point(3, 64);
+            descricaoLabel.Size = new Size(94, 20);
             descricaoLabel.Text = "Descrição";
             descricaoLabel.TextAlign = ContentAlignment.MiddleRight;
             this.descricaoMTextBox.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Descricao", true));
@@ -64,8 +64,8 @@ namespace MarketWMS.View.Expedicao
             // 
             // capacidadeKgMTextBox
             // 
-            capacidadeLabel.Location = new Point(3, 93);
-            capacidadeLabel.Size = new Size(94, 13);
+            capacidadeLabel.Location = new Point(3, 90);
+            capacidadeLabel.Size = new Size(94, 20);
             capacidadeLabel.Text = "Capacidade (kg)";
             capacidadeLabel.TextAlign = ContentAlignment.MiddleRight;
             this.capacidadeKgMTextBox.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "CapacidadeKg", true));

@@ -28,8 +28,8 @@ namespace MarketWMS.View.Deposito.Cadastro
             // 
             // codigoMTextBoxSearch
             // 
-            codigoLabel.Location = new Point(3, 15);
-            codigoLabel.Size = new Size(94, 13);
+            codigoLabel.Location = new Point(3, 12);
+            codigoLabel.Size = new Size(94, 20);
             codigoLabel.Text = "Código";
             codigoLabel.TextAlign = ContentAlignment.MiddleRight;
             this.codigoMTextBoxSearch.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Codigo", true));
@@ -40,8 +40,8 @@ namespace MarketWMS.View.Deposito.Cadastro
             // 
             // nomeMTextBox
             // 
-            nomeLabel.Location = new Point(3, 41);
-            nomeLabel.Size = new Size(94, 13);
+            nomeLabel.Location = new Point(3, 38);
+            nomeLabel.Size = new Size(94, 20);
             nomeLabel.Text = "Nome";
             nomeLabel.TextAlign = ContentAlignment.MiddleRight;
             this.nomeMTextBox.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Nome", true));
@@ -52,8 +52,8 @@ namespace MarketWMS.View.Deposito.Cadastro
             // 
             // lojaMTextBoxLookup
             // 
-            lojaLabel.Location = new Point(3, 67);
-            lojaLabel.Size = new Size(94, 13);
+            lojaLabel.Location = new Point(3, 64);
+            lojaLabel.Size = new Size(94, 20);
             lojaLabel.Text = "Loja";
             lojaLabel.TextAlign = ContentAlignment.MiddleRight;
             this.lojaMTextBoxLookup.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Loja", true));

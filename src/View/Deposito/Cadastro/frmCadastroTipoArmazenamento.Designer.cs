@@ -25,8 +25,8 @@ namespace MarketWMS.View.Deposito.Cadastro
             // 
             // codigoMTextBoxSearch
             // 
-            codigoLabel.Location = new Point(3, 15);
-            codigoLabel.Size = new Size(94, 13);
+            codigoLabel.Location = new Point(3, 12);
+            codigoLabel.Size = new Size(94, 20);
             codigoLabel.Text = "Código";
             codigoLabel.TextAlign = ContentAlignment.MiddleRight;
             this.codigoMTextBoxSearch.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Codigo", true));
@@ -37,8 +37,8 @@ namespace MarketWMS.View.Deposito.Cadastro
             // 
             // depositoMTextBoxLookup
             // 
-            depositoLabel.Location = new Point(3, 41);
-            depositoLabel.Size = new Size(94, 13);
+            depositoLabel.Location = new Point(3, 38);
+            depositoLabel.Size = new Size(94, 20);
             depositoLabel.Text = "Depósito";
             depositoLabel.TextAlign = ContentAlignment.MiddleRight;
             this.depositoMTextBoxLookup.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Deposito", true));
@@ -50,8 +50,8 @@ namespace MarketWMS.View.Deposito.Cadastro
             // 
             // nomeMTextBox
             // 
-            nomeLabel.Location = new Point(3, 67);
-            nomeLabel.Size = new Size(94, 13);
+            nomeLabel.Location = new Point(3, 64);
+            nomeLabel.Size = new Size(94, 20);
             nomeLabel.Text = "Nome";
             nomeLabel.TextAlign = ContentAlignment.MiddleRight;
             this.nomeMTextBox.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Nome", true));

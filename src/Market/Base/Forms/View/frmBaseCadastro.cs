@@ -75,7 +75,7 @@ namespace Market.Base.Forms.View
 
             pnlOpcoes.Dock = DockStyle.Bottom;
             pnlOpcoes.Height = 41;
-            configurarBotao(pnlOpcoes, btnAjuda, "", RepositoryMButton.TipoBtn.Ajuda, new Point(3, 7), new Size(38, 27));
+            configurarBotao(pnlOpcoes, btnAjuda, "?", RepositoryMButton.TipoBtn.Ajuda, new Point(3, 7), new Size(38, 27));
             configurarBotao(pnlOpcoes, btnExcluir, "Excluir", RepositoryMButton.TipoBtn.Excluir, new Point(46, 7), new Size(90, 27));
             configurarBotao(pnlOpcoes, btnClonar, "Clonar", RepositoryMButton.TipoBtn.Clonar, new Point(142, 7), new Size(90, 27));
             configurarBotao(pnlOpcoes, btnGravar, "Gravar", RepositoryMButton.TipoBtn.Gravar, new Point(294, 7), new Size(98, 27));
@@ -269,10 +269,9 @@ namespace Market.Base.Forms.View
                 estadoCadastro = EstadoCadastro.EmEspera;
                 habilitarCampos();
                 aoEntrarEmEspera();
-                var primeira = getControlesVinculados().Where(c => ehChave(c) && c.Enabled && c.TabStop).OrderBy(c => c.TabIndex).FirstOrDefault();
-                if (primeira != null)
-                    primeira.Focus();
+                focarPrimeiroCampo();
                 depoisDePrepararEmEspera();
+                chaveDeixada = null;
             }
             finally
             {
@@ -280,10 +279,19 @@ namespace Market.Base.Forms.View
             }
         }
 
+        /// <summary>Focuses the first field open in this state (the hooks may focus another).</summary>
+        private void focarPrimeiroCampo()
+        {
+            var primeiro = getControlesVinculados().Where(c => c.Enabled && c.TabStop).OrderBy(c => c.TabIndex).FirstOrDefault();
+            if (primeiro != null)
+                primeiro.Focus();
+        }
+
         private void prepararInsercao()
         {
             estadoCadastro = EstadoCadastro.Inserindo;
             habilitarCampos();
+            focarPrimeiroCampo();
             aoExibirRegistro();
             depoisDePrepararInsercao();
             // The hook may have changed the record itself (e.g. values copied from a lookup).
@@ -295,6 +303,7 @@ namespace Market.Base.Forms.View
             exibir(registro);
             estadoCadastro = EstadoCadastro.Alterando;
             habilitarCampos();
+            focarPrimeiroCampo();
             aoExibirRegistro();
             depoisDePrepararAlteracao();
             bdsPrincipal.ResetBindings(false);
@@ -366,7 +375,6 @@ namespace Market.Base.Forms.View
         {
             if (estadoCadastro == EstadoCadastro.EmEspera)
                 return;
-            Validate();
             escreverValores();
             if (modoDetalhe)
             {

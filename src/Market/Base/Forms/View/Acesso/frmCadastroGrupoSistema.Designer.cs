@@ -25,8 +25,8 @@ namespace Market.Base.Forms.View.Acesso
             // 
             // codigoMTextBoxSearch
             // 
-            codigoLabel.Location = new Point(3, 15);
-            codigoLabel.Size = new Size(94, 13);
+            codigoLabel.Location = new Point(3, 12);
+            codigoLabel.Size = new Size(94, 20);
             codigoLabel.Text = "Código";
             codigoLabel.TextAlign = ContentAlignment.MiddleRight;
             this.codigoMTextBoxSearch.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Codigo", true));
@@ -37,8 +37,8 @@ namespace Market.Base.Forms.View.Acesso
             // 
             // nomeMTextBox
             // 
-            nomeLabel.Location = new Point(3, 41);
-            nomeLabel.Size = new Size(94, 13);
+            nomeLabel.Location = new Point(3, 38);
+            nomeLabel.Size = new Size(94, 20);
             nomeLabel.Text = "Nome";
             nomeLabel.TextAlign = ContentAlignment.MiddleRight;
             this.nomeMTextBox.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Nome", true));

@@ -13,7 +13,7 @@ namespace Market.Base.Forms.View.Acesso
 
         public frmCadastroGrupoSistemaMenu()
         {
-            var menuLabel = new Label { Location = new Point(3, 15), Size = new Size(94, 13), Text = "Tela", TextAlign = ContentAlignment.MiddleRight };
+            var menuLabel = new Label { Location = new Point(3, 12), Size = new Size(94, 20), Text = "Tela", TextAlign = ContentAlignment.MiddleRight };
             menuMTextBoxLookup = new MTextBoxLookup { Location = new Point(100, 12), Name = "menuMTextBoxLookup", TabIndex = 0 };
             menuMTextBoxLookup.DataBindings.Add(new Binding("Text", bdsPrincipal, "Menu", true));
             menuMTextBoxLookup.MKTLookup.WidthLookup = 300;

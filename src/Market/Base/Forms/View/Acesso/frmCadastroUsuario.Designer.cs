@@ -37,8 +37,8 @@ namespace Market.Base.Forms.View.Acesso
             // 
             // loginMTextBoxSearch
             // 
-            loginLabel.Location = new Point(3, 15);
-            loginLabel.Size = new Size(94, 13);
+            loginLabel.Location = new Point(3, 12);
+            loginLabel.Size = new Size(94, 20);
             loginLabel.Text = "Login";
             loginLabel.TextAlign = ContentAlignment.MiddleRight;
             this.loginMTextBoxSearch.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Login", true));
@@ -52,8 +52,8 @@ namespace Market.Base.Forms.View.Acesso
             // 
             // senhaMTextBox
             // 
-            senhaLabel.Location = new Point(3, 41);
-            senhaLabel.Size = new Size(94, 13);
+            senhaLabel.Location = new Point(3, 38);
+            senhaLabel.Size = new Size(94, 20);
             senhaLabel.Text = "Senha";
             senhaLabel.TextAlign = ContentAlignment.MiddleRight;
             this.senhaMTextBox.Location = new Point(100, 38);
@@ -65,8 +65,8 @@ namespace Market.Base.Forms.View.Acesso
             // 
             // nomeMTextBox
             // 
-            nomeLabel.Location = new Point(3, 67);
-            nomeLabel.Size = new Size(94, 13);
+            nomeLabel.Location = new Point(3, 64);
+            nomeLabel.Size = new Size(94, 20);
             nomeLabel.Text = "Nome";
             nomeLabel.TextAlign = ContentAlignment.MiddleRight;
             this.nomeMTextBox.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Nome", true));
@@ -77,8 +77,8 @@ namespace Market.Base.Forms.View.Acesso
             // 
             // lojaMTextBoxLookup
             // 
-            lojaLabel.Location = new Point(3, 93);
-            lojaLabel.Size = new Size(94, 13);
+            lojaLabel.Location = new Point(3, 90);
+            lojaLabel.Size = new Size(94, 20);
             lojaLabel.Text = "Loja";
             lojaLabel.TextAlign = ContentAlignment.MiddleRight;
             this.lojaMTextBoxLookup.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Loja", true));
@@ -90,8 +90,8 @@ namespace Market.Base.Forms.View.Acesso
             // 
             // grupoMTextBoxLookup
             // 
-            grupoLabel.Location = new Point(3, 119);
-            grupoLabel.Size = new Size(94, 13);
+            grupoLabel.Location = new Point(3, 116);
+            grupoLabel.Size = new Size(94, 20);
             grupoLabel.Text = "Grupo";
             grupoLabel.TextAlign = ContentAlignment.MiddleRight;
             this.grupoMTextBoxLookup.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Grupo", true));
@@ -103,8 +103,8 @@ namespace Market.Base.Forms.View.Acesso
             // 
             // depositoMTextBoxLookup
             // 
-            depositoLabel.Location = new Point(3, 145);
-            depositoLabel.Size = new Size(94, 13);
+            depositoLabel.Location = new Point(3, 142);
+            depositoLabel.Size = new Size(94, 20);
             depositoLabel.Text = "Depósito padrão";
             depositoLabel.TextAlign = ContentAlignment.MiddleRight;
             this.depositoMTextBoxLookup.DataBindings.Add(new Binding("Text", this.bdsPrincipal, "Deposito", true));
