@@ -1,10 +1,12 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Windows.Forms;
 using Market.Base.Forms.View.UserControls.Grid;
 using Market.Lib.Forms.Functions;
 using Market.Model.Dao;
 using Market.Model.Entity;
+using Market.Model.Lookup;
 
 namespace Market.Base.Forms.View.UserControls.Detalhe
 {
@@ -38,6 +40,16 @@ namespace Market.Base.Forms.View.UserControls.Detalhe
             pnlBotoes.Controls.AddRange(new Control[] { btnInserir, btnAlterar, btnExcluir });
             ucLista.Dock = DockStyle.Fill;
             ucLista.IniciarUC<object>(bdsDetalhe, null, "", false);
+            grade().CellFormatting += (s, e) =>
+            {
+                // A lookup of the item shows its code and name.
+                var lookup = e.Value as ILookup;
+                if (lookup != null)
+                {
+                    e.Value = lookup.Vazio ? string.Empty : lookup.Codigo + " - " + lookup.Nome;
+                    e.FormattingApplied = true;
+                }
+            };
             Controls.Add(ucLista);
             Controls.Add(pnlBotoes);
         }
@@ -78,6 +90,15 @@ namespace Market.Base.Forms.View.UserControls.Detalhe
             Enabled = true;
             bdsDetalhe.DataSource = getLista();
             ucLista.EsconderColunasDeLista();
+            // The item's link back to its master is not shown.
+            foreach (DataGridViewColumn coluna in grade().Columns)
+                if (typeof(IBaseDado).IsAssignableFrom(coluna.ValueType))
+                    coluna.Visible = false;
+        }
+
+        private DataGridView grade()
+        {
+            return ucLista.Controls.OfType<DataGridView>().First();
         }
 
         private object getMestre()
