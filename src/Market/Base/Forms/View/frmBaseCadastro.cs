@@ -45,9 +45,11 @@ namespace Market.Base.Forms.View
         protected EstadoCadastro estadoCadastro;
 
         private Action inicio;
+        private bool carregado;
         private bool fecharAoConcluir;
         private bool modoDetalhe;
         private bool preparando;
+        private Control chaveDeixada;
 
         public frmBaseCadastro()
         {
@@ -73,7 +75,7 @@ namespace Market.Base.Forms.View
 
             pnlOpcoes.Dock = DockStyle.Bottom;
             pnlOpcoes.Height = 41;
-            configurarBotao(pnlOpcoes, btnAjuda, "", RepositoryMButton.TipoBtn.Ajuda, new Point(3, 7), new Size(38, 27));
+            configurarBotao(pnlOpcoes, btnAjuda, "?", RepositoryMButton.TipoBtn.Ajuda, new Point(3, 7), new Size(38, 27));
             configurarBotao(pnlOpcoes, btnExcluir, "Excluir", RepositoryMButton.TipoBtn.Excluir, new Point(46, 7), new Size(90, 27));
             configurarBotao(pnlOpcoes, btnClonar, "Clonar", RepositoryMButton.TipoBtn.Clonar, new Point(142, 7), new Size(90, 27));
             configurarBotao(pnlOpcoes, btnGravar, "Gravar", RepositoryMButton.TipoBtn.Gravar, new Point(294, 7), new Size(98, 27));
@@ -156,7 +158,19 @@ namespace Market.Base.Forms.View
             if (Recusado)
                 return;
             foreach (var controle in getControlesVinculados().Where(ehChave))
-                controle.Validated += (s, a) => sairDaChave((Control)s);
+            {
+                // Only a key field the user left acts: Mono also validates every control when
+                // the form closes, without any Leave.
+                controle.Leave += (s, a) => chaveDeixada = preparando ? null : (Control)s;
+                controle.Validated += (s, a) =>
+                {
+                    if (chaveDeixada != s)
+                        return;
+                    chaveDeixada = null;
+                    sairDaChave();
+                };
+            }
+            carregado = true;
             depoisDeIniciarCadastro();
             if (inicio != null)
                 inicio();
@@ -255,10 +269,9 @@ namespace Market.Base.Forms.View
                 estadoCadastro = EstadoCadastro.EmEspera;
                 habilitarCampos();
                 aoEntrarEmEspera();
+                focarPrimeiroCampo();
                 depoisDePrepararEmEspera();
-                var primeira = getControlesVinculados().FirstOrDefault(c => ehChave(c) && c.Enabled);
-                if (primeira != null)
-                    primeira.Focus();
+                chaveDeixada = null;
             }
             finally
             {
@@ -266,13 +279,22 @@ namespace Market.Base.Forms.View
             }
         }
 
+        /// <summary>Focuses the first field open in this state (the hooks may focus another).</summary>
+        private void focarPrimeiroCampo()
+        {
+            var primeiro = getControlesVinculados().Where(c => c.Enabled && c.TabStop).OrderBy(c => c.TabIndex).FirstOrDefault();
+            if (primeiro != null)
+                primeiro.Focus();
+        }
+
         private void prepararInsercao()
         {
             estadoCadastro = EstadoCadastro.Inserindo;
             habilitarCampos();
+            focarPrimeiroCampo();
             aoExibirRegistro();
             depoisDePrepararInsercao();
-            // The screen may have filled the new record (e.g. copies): show those values.
+            // The hook may have changed the record itself (e.g. values copied from a lookup).
             bdsPrincipal.ResetBindings(false);
         }
 
@@ -281,8 +303,10 @@ namespace Market.Base.Forms.View
             exibir(registro);
             estadoCadastro = EstadoCadastro.Alterando;
             habilitarCampos();
+            focarPrimeiroCampo();
             aoExibirRegistro();
             depoisDePrepararAlteracao();
+            bdsPrincipal.ResetBindings(false);
         }
 
         /// <summary>Shows a given record for change. With fecharAoConcluir the screen closes after saving or cancelling.</summary>
@@ -290,7 +314,7 @@ namespace Market.Base.Forms.View
         {
             this.fecharAoConcluir = fecharAoConcluir;
             inicio = () => prepararAlteracao(registro);
-            if (IsHandleCreated)
+            if (carregado)
                 inicio();
         }
 
@@ -308,7 +332,7 @@ namespace Market.Base.Forms.View
             };
         }
 
-        private void sairDaChave(Control controle)
+        private void sairDaChave()
         {
             if (estadoCadastro != EstadoCadastro.EmEspera || preparando)
                 return;
@@ -351,7 +375,6 @@ namespace Market.Base.Forms.View
         {
             if (estadoCadastro == EstadoCadastro.EmEspera)
                 return;
-            Validate();
             escreverValores();
             if (modoDetalhe)
             {
