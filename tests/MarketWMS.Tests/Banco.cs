@@ -33,6 +33,9 @@ namespace MarketWMS.Tests
 
         public static void Preparar()
         {
+            // A screen a test left open must not answer the next test's modal timers.
+            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
             if (!criado)
                 Application.ThreadException += (s, e) => System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.Exception).Throw();
             using (var conexao = new NpgsqlConnection("Server=127.0.0.1;Port=5432;Database=postgres;User Id=postgres;Password=postgres;Pooling=false;"))

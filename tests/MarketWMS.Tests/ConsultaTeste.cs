@@ -21,18 +21,13 @@ using Xunit;
 
 namespace MarketWMS.Tests
 {
-    public class ConsultaTeste : IDisposable
+    public class ConsultaTeste
     {
         public ConsultaTeste()
         {
             Banco.Preparar();
         }
 
-        public void Dispose()
-        {
-            foreach (var frm in Application.OpenForms.Cast<Form>().ToList())
-                frm.Dispose();
-        }
 
         private static T abrir<T>(T frm) where T : Form
         {

@@ -10,18 +10,13 @@ using Xunit;
 
 namespace MarketWMS.Tests
 {
-    public class LoginTeste : IDisposable
+    public class LoginTeste
     {
         public LoginTeste()
         {
             Banco.Preparar();
         }
 
-        public void Dispose()
-        {
-            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
-        }
 
         private static frmLogin entrar(string login, string senha, bool lembrar = false, frmLogin frm = null)
         {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace MarketWMS.Tests
 {
-    public class MainTeste : IDisposable
+    public class MainTeste
     {
         public MainTeste()
         {
@@ -21,11 +21,6 @@ namespace MarketWMS.Tests
             UsuarioLogado.Value = null;
         }
 
-        public void Dispose()
-        {
-            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
-        }
 
         /// <summary>Starts the program's main window and logs in through its login.</summary>
         private static frmMain iniciar(string login, string senha)

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace MarketWMS.Tests
 {
-    public class ProdutoDepositoTeste : IDisposable
+    public class ProdutoDepositoTeste
     {
         private readonly int deposito, setor, tipo, area;
 
@@ -24,11 +24,6 @@ namespace MarketWMS.Tests
             area = inserir("insert into area_armazenamento (cd_deposito, cd_setor, nm_area_armazenamento) values (@p0, @p1, 'A1') returning cd_area_armazenamento", deposito, setor);
         }
 
-        public void Dispose()
-        {
-            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
-        }
 
         private static int inserir(string sql, params object[] valores)
         {
