@@ -191,7 +191,7 @@ namespace Market.Base.Forms.View
         }
 
         /// <summary>The controls bound to the record.</summary>
-        protected IEnumerable<Control> getControlesVinculados()
+        protected List<Control> getControlesVinculados()
         {
             return todos(this).Where(c => c.DataBindings.Cast<Binding>().Any(b => b.DataSource == bdsPrincipal)).ToList();
         }
@@ -282,9 +282,13 @@ namespace Market.Base.Forms.View
         /// <summary>Focuses the first field open in this state (the hooks may focus another).</summary>
         private void focarPrimeiroCampo()
         {
-            var primeiro = getControlesVinculados().Where(c => c.Enabled && c.TabStop).OrderBy(c => c.TabIndex).FirstOrDefault();
-            if (primeiro != null)
-                primeiro.Focus();
+            var vinculados = getControlesVinculados();
+            for (var controle = GetNextControl(this, true); controle != null; controle = GetNextControl(controle, true))
+                if (vinculados.Contains(controle) && controle.Enabled && controle.TabStop)
+                {
+                    controle.Focus();
+                    return;
+                }
         }
 
         private void prepararInsercao()

@@ -74,7 +74,9 @@ namespace Market.Base.Forms.Componentes.MKTLookup
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (!Focused)
+            // While the user types, the description stays; a code shown from the record updates it.
+            var lookup = getLookup();
+            if (!Focused || lookup != null && Text == lookup.ToString())
                 atualizarDescricao();
         }
 

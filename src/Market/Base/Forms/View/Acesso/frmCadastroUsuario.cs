@@ -16,6 +16,12 @@ namespace Market.Base.Forms.View.Acesso
             return new Usuario();
         }
 
+        /// <summary>A copy would carry the login, which is the user's key.</summary>
+        protected override bool habilitaClonar()
+        {
+            return false;
+        }
+
         /// <summary>The password field is not bound: it starts empty and only a typed password is saved.</summary>
         protected override void depoisDePrepararEmEspera()
         {
@@ -28,6 +34,7 @@ namespace Market.Base.Forms.View.Acesso
         {
             base.depoisDePrepararInsercao();
             senhaMTextBox.Enabled = true;
+            senhaMTextBox.Focus();
         }
 
         protected override void depoisDePrepararAlteracao()
