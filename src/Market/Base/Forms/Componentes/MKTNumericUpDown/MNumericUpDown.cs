@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Market.Base.Forms.Componentes.MKT.Repository;
 
@@ -12,5 +13,15 @@ namespace Market.Base.Forms.Componentes.MKTNumericUpDown
 
         public MRepository MKT { get; private set; }
         public Label LabelTitulo { get; set; }
+
+        /// <summary>Mono lays the text under the arrows, hiding right-aligned numbers: keep it beside them.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            var texto = Controls.OfType<TextBox>().FirstOrDefault();
+            var setas = Controls.Cast<Control>().FirstOrDefault(c => !(c is TextBox));
+            if (texto != null && setas != null && texto.Right > setas.Left)
+                texto.Width = setas.Left - texto.Left;
+        }
     }
 }
