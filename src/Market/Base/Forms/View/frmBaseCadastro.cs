@@ -191,7 +191,7 @@ namespace Market.Base.Forms.View
         }
 
         /// <summary>The controls bound to the record.</summary>
-        protected List<Control> getControlesVinculados()
+        protected IEnumerable<Control> getControlesVinculados()
         {
             return todos(this).Where(c => c.DataBindings.Cast<Binding>().Any(b => b.DataSource == bdsPrincipal)).ToList();
         }
@@ -282,7 +282,7 @@ namespace Market.Base.Forms.View
         /// <summary>Focuses the first field open in this state (the hooks may focus another).</summary>
         private void focarPrimeiroCampo()
         {
-            var vinculados = getControlesVinculados();
+            var vinculados = getControlesVinculados().ToList();
             for (var controle = GetNextControl(this, true); controle != null; controle = GetNextControl(controle, true))
                 if (vinculados.Contains(controle) && controle.Enabled && controle.TabStop)
                 {
