@@ -40,7 +40,7 @@ namespace Market.Base.Forms.View.UserControls.Detalhe
             pnlBotoes.Controls.AddRange(new Control[] { btnInserir, btnAlterar, btnExcluir });
             ucLista.Dock = DockStyle.Fill;
             ucLista.IniciarUC<object>(bdsDetalhe, null, "", false);
-            grade().CellFormatting += (s, e) =>
+            ucLista.Controls.OfType<DataGridView>().First().CellFormatting += (s, e) =>
             {
                 // A lookup of the item shows its code and name.
                 var lookup = e.Value as ILookup;
@@ -90,15 +90,6 @@ namespace Market.Base.Forms.View.UserControls.Detalhe
             Enabled = true;
             bdsDetalhe.DataSource = getLista();
             ucLista.EsconderColunasDeLista();
-            // The item's link back to its master is not shown.
-            foreach (DataGridViewColumn coluna in grade().Columns)
-                if (typeof(IBaseDado).IsAssignableFrom(coluna.ValueType))
-                    coluna.Visible = false;
-        }
-
-        private DataGridView grade()
-        {
-            return ucLista.Controls.OfType<DataGridView>().First();
         }
 
         private object getMestre()
