@@ -282,9 +282,13 @@ namespace Market.Base.Forms.View
         /// <summary>Focuses the first field open in this state (the hooks may focus another).</summary>
         private void focarPrimeiroCampo()
         {
-            var primeiro = getControlesVinculados().Where(c => c.Enabled && c.TabStop).OrderBy(c => c.TabIndex).FirstOrDefault();
-            if (primeiro != null)
-                primeiro.Focus();
+            var vinculados = getControlesVinculados().ToList();
+            for (var controle = GetNextControl(this, true); controle != null; controle = GetNextControl(controle, true))
+                if (vinculados.Contains(controle) && controle.Enabled && controle.TabStop)
+                {
+                    controle.Focus();
+                    return;
+                }
         }
 
         private void prepararInsercao()
