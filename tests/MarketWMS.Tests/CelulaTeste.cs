@@ -43,7 +43,7 @@ namespace MarketWMS.Tests
             frm.Show();
             Tela.Digitar(Tela.Campo<Control>(frm, "codigoMTextBoxSearch"), "");
             Tela.Digitar(Tela.Campo<Control>(frm, "setorMTextBoxLookup"), setor.ToString());
-            Tela.Campo<NumericUpDown>(frm, "ruaMNumericUpDown").Value = 1;
+            Tela.Digitar(Tela.Campo<Control>(frm, "ruaMNumericUpDown"), "1");
             Tela.Campo<NumericUpDown>(frm, "colunaMNumericUpDown").Value = 2;
             Tela.Campo<NumericUpDown>(frm, "nivelMNumericUpDown").Value = 3;
             Tela.Campo<ComboBox>(frm, "ladoMComboBox").Text = "Direito";

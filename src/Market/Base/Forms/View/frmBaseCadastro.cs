@@ -90,7 +90,7 @@ namespace Market.Base.Forms.View
 
             Controls.Add(pnlOpcoes);
             Controls.Add(stsRodape);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             ResumeLayout(false);
             PerformLayout();
         }

@@ -111,7 +111,7 @@ namespace Market.Base.Forms.View
             Controls.Add(pnlFotter);
             Controls.Add(stsRodape);
             ClientSize = new Size(621, 349);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             ResumeLayout(false);
             PerformLayout();
         }

@@ -14,6 +14,13 @@ namespace Market.Base.Forms.Componentes.MKTNumericUpDown
         public MRepository MKT { get; private set; }
         public Label LabelTitulo { get; set; }
 
+        /// <summary>The typed text becomes the Value before the binding reads it.</summary>
+        protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
+        {
+            ValidateEditText();
+            base.OnValidating(e);
+        }
+
         /// <summary>Mono lays the text under the arrows, hiding right-aligned numbers: keep it beside them.</summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
