@@ -120,6 +120,13 @@ namespace Market.Model.Dao
             return (T)Carregar(typeof(T), new[] { GetChave(typeof(T)).Name }, new[] { chave }, connection);
         }
 
+        /// <summary>The row of this entity's key read anew (details included), or null.</summary>
+        public static IBaseDado Recarregar(IBaseDado dado)
+        {
+            var chave = GetChave(dado.GetType());
+            return chave == null ? null : Carregar(dado.GetType(), new[] { chave.Name }, new[] { chave.GetValue(dado) });
+        }
+
         private static void carregarDetalhes(object dado, IConnection c)
         {
             foreach (var propriedade in detalhes(dado.GetType()))

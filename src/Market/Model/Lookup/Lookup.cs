@@ -66,9 +66,7 @@ namespace Market.Model.Lookup
         /// <summary>Reads the row with this code; an unknown or empty code leaves the lookup empty.</summary>
         public virtual void SetLookup(string codigo)
         {
-            int numero;
-            T encontrado = int.TryParse((codigo ?? string.Empty).Trim(), out numero) ? DaoGenerico.Carregar<T>(numero) : null;
-            SetLookup(encontrado);
+            SetLookup(codigo, new string[0], new object[0]);
         }
 
         /// <summary>

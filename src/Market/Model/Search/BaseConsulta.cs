@@ -60,10 +60,7 @@ namespace Market.Model.Search
         public virtual IBaseDado GetDado(object linha)
         {
             var dado = linha as IBaseDado;
-            if (dado == null)
-                return null;
-            var chave = DaoGenerico.GetChave(dado.GetType());
-            return DaoGenerico.Carregar(dado.GetType(), new[] { chave.Name }, new[] { chave.GetValue(dado) });
+            return dado == null ? null : DaoGenerico.Recarregar(dado);
         }
 
         public IList Consultar(int? limite = null)

@@ -407,9 +407,7 @@ namespace Market.Base.Forms.View
                 Close();
                 return;
             }
-            var chave = DaoGenerico.GetChave(dado.GetType());
-            var salvo = chave == null ? null : DaoGenerico.Carregar(dado.GetType(), new[] { chave.Name }, new[] { chave.GetValue(dado) });
-            prepararAlteracao(salvo ?? dado);
+            prepararAlteracao(DaoGenerico.Recarregar(dado) ?? dado);
         }
 
         private void cancelar()
