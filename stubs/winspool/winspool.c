@@ -2,7 +2,7 @@
  * Stand-in for the print spooler's raw-job calls (winspool.drv) where there is no Windows spooler.
  * It implements just the calls PrinterDirect makes, ANSI variants, and appends the bytes of each job
  * to "<printer name or default>.prn" in the folder named by MARKET_SPOOL (else the working folder).
- * Mono reaches it through the dllmap of the program's config file.
+ * The build names it libwinspool.drv.so, which Mono finds for winspool.drv beside the program.
  */
 #include <stdio.h>
 #include <stdlib.h>

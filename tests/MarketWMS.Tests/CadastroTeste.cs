@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Market.Base.Forms.Componentes.MKTLookup;
 using Market.Base.Forms.View;
@@ -170,6 +171,29 @@ namespace MarketWMS.Tests
             Tela.Clicar(frm, "btnGravar");
 
             Assert.Equal((long)cdMenu, Convert.ToInt64(Banco.Valor("select m.cd_menu from grupo_sistema g join grupo_sistema_menu m using (cd_grupo_sistema) where g.nm_grupo_sistema = 'EXPEDICAO'")));
+        }
+
+        [Fact]
+        public void GravacaoRecusadaInsereNaSeguinteEAlteracaoSemLinhaNaoGrava()
+        {
+            Banco.LogarComDeposito();
+            var frm = abrir<frmCadastroUsuario>();
+            Tela.Digitar(campo(frm, "loginMTextBoxSearch"), "JOAO");
+            campo(frm, "nomeMTextBox").Text = "JOAO DA SILVA";
+            Tela.Digitar(campo(frm, "lojaMTextBoxLookup"), "1");
+            Tela.Clicar(frm, "btnGravar");
+            Assert.StartsWith("Erro: O registro não foi gravado.", Banco.Mensagens.Single());
+            Assert.Equal(EstadoCadastro.Inserindo, estado(frm));
+
+            campo(frm, "senhaMTextBox").Text = "SEGREDO";
+            Tela.Clicar(frm, "btnGravar");
+            Assert.Single(Banco.Mensagens);
+            Assert.Equal(EstadoCadastro.Alterando, estado(frm));
+            Assert.Equal(1, Banco.Executar("delete from usuario where ds_login = 'JOAO'"));
+
+            Tela.Clicar(frm, "btnGravar");
+            Assert.StartsWith("Erro: O registro não foi gravado.", Banco.Mensagens.Last());
+            Assert.Equal(2, Banco.Mensagens.Count);
         }
 
         [Fact]

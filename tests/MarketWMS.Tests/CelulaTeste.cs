@@ -70,6 +70,7 @@ namespace MarketWMS.Tests
             var setorOutro = inserir("setor", outro, "S2");
             var setor = inserir("setor", deposito, "S1");
             var tipo = inserir("tipo_armazenamento", deposito, "PALETE");
+            var tipoOutro = inserir("tipo_armazenamento", outro, "T2");
             var areaOutra = inserir("area_armazenamento", outro, "A2");
             var area = inserir("area_armazenamento", deposito, "A1");
 
@@ -79,6 +80,8 @@ namespace MarketWMS.Tests
             Assert.True(Tela.Campo<MTextBoxLookup>(frm, "depositoMTextBoxLookup").MKT.SomenteLeitura);
             Assert.True(celula.Setor.Vazio);
             Tela.Digitar(Tela.Campo<Control>(frm, "setorMTextBoxLookup"), setor.ToString());
+            Tela.Digitar(Tela.Campo<Control>(frm, "tipoArmazenamentoMTextBoxLookup"), tipoOutro.ToString());
+            Assert.True(celula.TipoArmazenamento.Vazio);
             Tela.Digitar(Tela.Campo<Control>(frm, "tipoArmazenamentoMTextBoxLookup"), tipo.ToString());
 
             var detalhe = Tela.Campo<Control>(frm, "ucDetalheCadastroAreas");

@@ -101,6 +101,11 @@ namespace MarketWMS.Tests
             filtro(frm, "cd_deposito").Text = outro.ToString();
             Tela.Clicar(frm, "btnConsultar");
             Assert.Equal(new[] { "OUTRO" }, nomes(frm));
+
+            filtro(frm, "cd_deposito").Text = "abc";
+            Tela.Clicar(frm, "btnConsultar");
+            Assert.Equal(new[] { "Atenção: O filtro Depósito aceita somente números." }, Banco.Mensagens);
+            Assert.Equal(new[] { "OUTRO" }, nomes(frm));
         }
 
         [Fact]

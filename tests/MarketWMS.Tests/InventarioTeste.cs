@@ -91,10 +91,13 @@ namespace MarketWMS.Tests
         {
             var comEstoque = produto(7m, 10m, false, 4m, false, 2m, true);
             var semEstoque = produto(null, 5m, false);
+            var outro = Banco.Valor("insert into deposito (nr_loja, nm_deposito) values (1, 'OUTRO') returning cd_deposito");
+            Banco.Executar("insert into palete (cd_deposito, nr_produto, qt_produto, fl_troca) values (@p0, @p1, 3, false)", outro, comEstoque);
             DataGridView grid;
             var frm = abrir<frmConsultaSaldoWMSVsERP>(out grid);
+            Assert.True(((TextBox)frm.Controls.Find("txtFiltronr_loja", true).Single()).ReadOnly);
             Tela.Clicar(frm, "btnConsultar");
-            Assert.Equal(new object[] { -7m, -5m }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["QtDiferenca"].Value));
+            Assert.Equal(new object[] { -10m, -5m }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["QtDiferenca"].Value));
 
             grid.ClearSelection();
             Tela.Clicar(frm, "btnGerarIV");
@@ -103,9 +106,9 @@ namespace MarketWMS.Tests
             grid.SelectAll();
             Tela.Clicar(frm, "btnGerarIV");
 
-            Assert.Equal("14.000 2.000 5.000 0.000", string.Join(" ", new[] { comEstoque, semEstoque }.Select(p =>
+            Assert.Equal("17.000 2.000 5.000 0.000", string.Join(" ", new[] { comEstoque, semEstoque }.Select(p =>
                 Banco.Valor("select qt_estoque || ' ' || qt_estoque_troca from produto_estoque where nr_loja = 1 and nr_produto = @p0", p))));
-            Assert.Equal("7.000 0.000 14.000 2.000", Banco.Valor("select qt_saldo_erp || ' ' || qt_saldo_erp_troca || ' ' || qt_saldo_wms || ' ' || qt_saldo_wms_troca "
+            Assert.Equal("7.000 0.000 17.000 2.000", Banco.Valor("select qt_saldo_erp || ' ' || qt_saldo_erp_troca || ' ' || qt_saldo_wms || ' ' || qt_saldo_wms_troca "
                 + "from inventario_wms_ajuste a join inventario_wms i using (cd_inventario) where i.tp_inventario = 'AJUSTE' and i.cd_deposito = @p0 "
                 + "and i.dt_finalizacao is not null and i.cd_usuario_finalizacao is not null and a.nr_produto = @p1", deposito, comEstoque));
             Assert.Equal(1L, Banco.Valor("select count(*) from inventario_wms"));

@@ -138,6 +138,23 @@ namespace MarketWMS.Tests
         }
 
         [Fact]
+        public void ComboVazioAceitaOItemQueTinhaAntes()
+        {
+            var frm = abrirCadastro(produto("ARROZ"));
+            var combo = Tela.Campo<ComboBox>(frm, "manuseioMComboBox");
+            var fragil = combo.Items.IndexOf("Fragil");
+            combo.SelectedIndex = fragil;
+            Tela.Clicar(frm, "btnCancelar");
+            Tela.Digitar(lookup(frm, "produtoMTextBoxLookup"), produto("FEIJAO").ToString());
+            Assert.Equal(-1, combo.SelectedIndex);
+
+            combo.SelectedIndex = fragil;
+            Tela.Sair(combo);
+            Assert.Equal("Fragil", combo.Text);
+            Assert.Equal(Manuseio.Fragil, ((ProdutoDeposito)Tela.Campo<BindingSource>(frm, "bdsPrincipal").Current).Manuseio);
+        }
+
+        [Fact]
         public void SemProdutoVoltaAEsperaComMensagem()
         {
             var frm = abrirCadastro(0);

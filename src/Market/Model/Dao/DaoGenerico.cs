@@ -162,25 +162,37 @@ namespace Market.Model.Dao
                 var tipo = dado.GetType();
                 var chave = GetChave(tipo);
                 var tabela = GetTabela(tipo);
-                if (chave.GetValue(dado) == null)
+                var novo = chave.GetValue(dado) == null;
+                try
                 {
-                    var codigo = c.ExecutarEscalar("select nextval(pg_get_serial_sequence(@p0, @p1))", tabela, GetColuna(chave));
-                    chave.SetValue(dado, Convert.ToInt32(codigo));
-                    if (dado is IAntesDeGravar)
-                        ((IAntesDeGravar)dado).AntesDeGravar();
-                    inserir(dado, c);
+                    if (novo)
+                    {
+                        var codigo = c.ExecutarEscalar("select nextval(pg_get_serial_sequence(@p0, @p1))", tabela, GetColuna(chave));
+                        chave.SetValue(dado, Convert.ToInt32(codigo));
+                        if (dado is IAntesDeGravar)
+                            ((IAntesDeGravar)dado).AntesDeGravar();
+                        inserir(dado, c);
+                    }
+                    else
+                    {
+                        if (dado is IAntesDeGravar)
+                            ((IAntesDeGravar)dado).AntesDeGravar();
+                        var lista = colunas(tipo).Where(p => p != chave).ToList();
+                        var valores = lista.Select(p => ValorColuna(dado, p)).Concat(new[] { chave.GetValue(dado) }).ToArray();
+                        var sql = "update " + tabela + " set " + string.Join(", ", lista.Select((p, i) => GetColuna(p) + " = @p" + i))
+                            + " where " + GetColuna(chave) + " = @p" + lista.Count;
+                        if (c.Executar(sql, valores) == 0)
+                            throw new DataException("Não há registro de " + tabela + " com o código " + chave.GetValue(dado) + ".");
+                    }
+                    gravarDetalhes(dado, c);
                 }
-                else
+                catch
                 {
-                    if (dado is IAntesDeGravar)
-                        ((IAntesDeGravar)dado).AntesDeGravar();
-                    var lista = colunas(tipo).Where(p => p != chave).ToList();
-                    var valores = lista.Select(p => ValorColuna(dado, p)).Concat(new[] { chave.GetValue(dado) }).ToArray();
-                    var sql = "update " + tabela + " set " + string.Join(", ", lista.Select((p, i) => GetColuna(p) + " = @p" + i))
-                        + " where " + GetColuna(chave) + " = @p" + lista.Count;
-                    c.Executar(sql, valores);
+                    // The refused insert is rolled back, so the record goes back to having no key.
+                    if (novo)
+                        chave.SetValue(dado, null);
+                    throw;
                 }
-                gravarDetalhes(dado, c);
                 return true;
             }, true);
         }

@@ -612,6 +612,8 @@ namespace MarketWMS.View.Deposito.Endereco
             this.tipoArmazenamentoMTextBoxLookup.Name = "tipoArmazenamentoMTextBoxLookup";
             this.tipoArmazenamentoMTextBoxLookup.Size = new System.Drawing.Size(400, 20);
             this.tipoArmazenamentoMTextBoxLookup.TabIndex = 4;
+            this.tipoArmazenamentoMTextBoxLookup.LookupChanging += new Market.Base.Forms.Componentes.MKTLookup.LookupChangingEvent(this.tipoArmazenamentoMTextBoxLookup_LookupChanging);
+            this.tipoArmazenamentoMTextBoxLookup.BeforeMSearch += new Market.Base.Forms.Componentes.MKTSearch.BeforeMSearchEvent(this.tipoArmazenamentoMTextBoxLookup_BeforeMSearch);
             // 
             // alturaLabel
             // 

@@ -187,10 +187,21 @@ namespace Market.Base.Forms.View
             pnlFiltros.Controls.Add(btnConsultar);
         }
 
-        private void lerFiltros()
+        /// <summary>Reads the filters from their controls; false, with a warning, when a number filter holds other text.</summary>
+        private bool lerFiltros()
         {
             foreach (var item in controlesFiltro)
+            {
                 item.Key.Valor = item.Key.SomenteLeitura ? item.Key.ValorPadrao : item.Value.Text;
+                int numero;
+                if (!item.Key.Texto && !item.Key.SomenteLeitura && item.Value.Text.Trim() != string.Empty && !int.TryParse(item.Value.Text, out numero))
+                {
+                    Msg.Alerta("O filtro " + item.Key.Titulo + " aceita somente números.");
+                    item.Value.Focus();
+                    return false;
+                }
+            }
+            return true;
         }
 
         /// <summary>Runs the search with the filters on the screen and shows its rows.</summary>
@@ -198,7 +209,8 @@ namespace Market.Base.Forms.View
         {
             if (ObjConsulta == null)
                 return;
-            lerFiltros();
+            if (!lerFiltros())
+                return;
             IList linhas = ObjConsulta.Consultar(ucConsulta.LimiteRetorno);
             // The grid is unbound while the list is replaced (ucConsulta binds it again): Mono's grid
             // fails on a current row that the new list no longer has.

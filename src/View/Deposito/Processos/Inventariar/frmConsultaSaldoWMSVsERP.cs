@@ -40,6 +40,7 @@ namespace MarketWMS.View.Deposito.Processos.Inventariar
             base.antesDeCarregarFiltros();
 
             (((ConsultaSaldoWMSVsERP)this.ObjConsulta).Loja).ValorPadrao = UsuarioLogado.Value.Deposito.Value.Loja.Numero;
+            (((ConsultaSaldoWMSVsERP)this.ObjConsulta).Loja).SomenteLeitura = true;
         }
 
         protected override TipoEstiloConsulta getEstiloCelula(object objLinha, string atributoCelula, object valorCelula, string textoCelula, int nrLinhaCelula, int nrLinhaSelecionada)

@@ -17,6 +17,18 @@ namespace Market.Base.Forms.Componentes.MKTCombo
         public Label LabelTitulo { get; set; }
         public object FieldBindingSource { get; set; }
 
+        /// <summary>An empty text also leaves no item selected (Mono keeps the item), so any item can be chosen again.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (string.IsNullOrEmpty(value) && SelectedIndex >= 0)
+                    SelectedIndex = -1;
+                base.Text = value;
+            }
+        }
+
         protected override void OnBindingContextChanged(EventArgs e)
         {
             var binding = DataBindings["Text"];

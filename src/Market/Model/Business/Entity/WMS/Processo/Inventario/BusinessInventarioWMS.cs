@@ -41,7 +41,7 @@ namespace Market.Model.Business.Entity.WMS.Processo.Inventario
 
         /// <summary>
         /// Records the product's ERP balance (its stock in the depot's store) and WMS balance (the sum of
-        /// its pallets in the depot), normal and exchange apart, then sets the ERP stock to the WMS balance.
+        /// its pallets in the store's depots, as the Saldo WMS x ERP list shows it), normal and exchange apart, then sets the ERP stock to the WMS balance.
         /// </summary>
         public static void GerarAjusteSaldoERP(int cdInventario, int nrProduto)
         {
@@ -52,8 +52,8 @@ namespace Market.Model.Business.Entity.WMS.Processo.Inventario
 
                 c.Executar("insert into inventario_wms_ajuste (cd_inventario, nr_produto, qt_saldo_erp, qt_saldo_erp_troca, qt_saldo_wms, qt_saldo_wms_troca) "
                     + "select i.cd_inventario, @p1, coalesce(e.qt_estoque, 0), coalesce(e.qt_estoque_troca, 0), "
-                    + "coalesce((select sum(qt_produto) from palete p where p.cd_deposito = i.cd_deposito and p.nr_produto = @p1 and not p.fl_troca), 0), "
-                    + "coalesce((select sum(qt_produto) from palete p where p.cd_deposito = i.cd_deposito and p.nr_produto = @p1 and p.fl_troca), 0) "
+                    + "coalesce((select sum(qt_produto) from palete p join deposito dp on dp.cd_deposito = p.cd_deposito where dp.nr_loja = d.nr_loja and p.nr_produto = @p1 and not p.fl_troca), 0), "
+                    + "coalesce((select sum(qt_produto) from palete p join deposito dp on dp.cd_deposito = p.cd_deposito where dp.nr_loja = d.nr_loja and p.nr_produto = @p1 and p.fl_troca), 0) "
                     + "from inventario_wms i join deposito d on d.cd_deposito = i.cd_deposito "
                     + "left join produto_estoque e on e.nr_loja = d.nr_loja and e.nr_produto = @p1 where i.cd_inventario = @p0", cdInventario, nrProduto);
                 return c.Executar("insert into produto_estoque (nr_loja, nr_produto, qt_estoque, qt_estoque_troca) "
