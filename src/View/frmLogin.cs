@@ -4,6 +4,7 @@ using Market.Model.Business;
 using Market.Model.Business.Entity.Sistema.Acesso;
 using Market.Model.Entity.Sistema;
 using Market.Model.Entity.Sistema.Acesso;
+using System.Configuration;
 using System.Windows.Forms;
 using MarketWMS.View.Sistema;
 
@@ -11,7 +12,9 @@ namespace MarketWMS.View
 {
 	public partial class frmLogin : frmBaseLogin
 	{
-		private const string STR_CONNECTION_DB_CENTER = "Server=203.0.113.10;Port=5432;Database=central;User Id=postgres;Password=<password>;";
+		// The name of the central server's connection string in the config file, so that no credential
+		// is built into the program and it is changed without a new build.
+		private const string STR_CONNECTION_DB_CENTER = "Central";
 
 		public frmLogin()
 		{
@@ -89,6 +92,7 @@ namespace MarketWMS.View
 						var frmIniciaWMS = new frmIniciaWMS();
 
 						frmIniciaWMS.ShowDialog();
+						frmIniciaWMS.Dispose();
 
 						if (!frmIniciaWMS.WMSIniciado)
 						{
@@ -140,7 +144,8 @@ namespace MarketWMS.View
 
 		protected override string getStrConnectionCenter()
 		{
-			return STR_CONNECTION_DB_CENTER;
+			var central = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings[STR_CONNECTION_DB_CENTER];
+			return central != null ? central.ConnectionString : string.Empty;
 		}
 	}
 }

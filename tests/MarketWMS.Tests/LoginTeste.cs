@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Linq;
 using System.Windows.Forms;
 using Market.Base.Forms.View;
@@ -104,6 +105,14 @@ namespace MarketWMS.Tests
 
                 Assert.Equal(new[] { "Erro: Não foi possível acessar a base de dados." }, Banco.Mensagens.Select(m => m.Split('\n')[0]));
                 Assert.Null(UsuarioLogado.Value);
+
+                // Without the Market entry the login takes the config file's central one.
+                var configuracao = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                configuracao.ConnectionStrings.ConnectionStrings.Remove(frmBaseLogin.NOME_CONEXAO);
+                configuracao.ConnectionStrings.ConnectionStrings.Add(new ConnectionStringSettings("Central", Banco.StringConexao));
+                configuracao.Save();
+                entrar("ADMIN", "ADMIN", false, frm);
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
             finally
             {

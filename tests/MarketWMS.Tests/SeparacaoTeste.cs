@@ -132,5 +132,25 @@ namespace MarketWMS.Tests
             Assert.Null(Banco.Valor("select cd_separacao from solicitacao"));
             Assert.Empty(Banco.Mensagens);
         }
+
+        [Fact]
+        public void FaltaDeSaldoContinuarGeraSeparacao()
+        {
+            var nrProduto = produto();
+            palete(deposito, nrProduto, 3);
+            var s = solicitacao(deposito, nrProduto, 5);
+            var frm = abrirComSelecao(1);
+            Tela.AoAbrir<frmGerarSeparacaoItensDiferenca>(dif =>
+            {
+                Tela.Clicar(dif, "btnContinuarProcesso");
+                // a Continuar that does not answer must not leave the window open
+                if (!dif.Continuar)
+                    Tela.Clicar(dif, "btnCancelar");
+            });
+
+            Tela.Clicar(frm, "btnConfirmar");
+
+            Assert.NotNull(Banco.Valor("select cd_separacao from solicitacao where cd_solicitacao = @p0", s));
+        }
     }
 }

@@ -60,7 +60,7 @@ namespace MarketWMS.View.Separacao
                     this.pnlAviso.Visible = true;
                     this.lblAviso.Visible = true;
                     this.btnContinuarProcesso.Visible = true;
-                    this.btnContinuarProcesso.Enabled = false;
+                    this.btnContinuarProcesso.Enabled = true;
                     return;
                 }
                 // Set before Close so the caller already sees true when the form returns.

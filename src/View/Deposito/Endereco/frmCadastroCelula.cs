@@ -157,8 +157,8 @@ namespace MarketWMS.View.Deposito.Endereco
         {
             // Opens the label settings dialog. Printing reads the saved settings file again each
             // time, so changes take effect on the next print.
-            var p = new frmGerarEtiquetaCelulaConfig();
-            p.ShowDialog();
+            using (var p = new frmGerarEtiquetaCelulaConfig())
+                p.ShowDialog();
         }        
     }
 }
