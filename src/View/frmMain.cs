@@ -28,6 +28,7 @@ namespace MarketWMS.View
 				UsuarioLogado.Value.PrimeiraAcesso = false;
 				var frmPrimeirosPassos = new frmPrimeirosPassos();
 				frmPrimeirosPassos.ShowDialog();
+				frmPrimeirosPassos.Dispose();
 			}
 		}
 
