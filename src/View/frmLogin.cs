@@ -4,7 +4,6 @@ using Market.Model.Business;
 using Market.Model.Business.Entity.Sistema.Acesso;
 using Market.Model.Entity.Sistema;
 using Market.Model.Entity.Sistema.Acesso;
-using System.Configuration;
 using System.Windows.Forms;
 using MarketWMS.View.Sistema;
 
@@ -144,8 +143,7 @@ namespace MarketWMS.View
 
 		protected override string getStrConnectionCenter()
 		{
-			var central = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings[STR_CONNECTION_DB_CENTER];
-			return central != null ? central.ConnectionString : string.Empty;
+			return getStringConexaoConfigurada(STR_CONNECTION_DB_CENTER) ?? string.Empty;
 		}
 	}
 }
