@@ -147,11 +147,11 @@ namespace MarketWMS.View.Deposito
                     {
                         listIDProdutos.Add(item.CdProdutoDeposito);
                     }
-                   return BusinessProdutoDeposito.AlterarProdutosPorPacote(getProdutoDeposito(), listIDProdutos, listAreas, ((Usuario)UsuarioLogado.Value).Codigo.Value, connection);
+                   return BusinessProdutoDeposito.AlterarProdutosPorPacote(getProdutoDeposito(), listIDProdutos, listAreas, UsuarioLogado.Value.Codigo.Value, connection);
                 }
                 else
                 {
-                    return BusinessProdutoDeposito.AlterarProdutosPorPacote(getProdutoDeposito(), sqlConsultaProdutos, listAreas, ((Usuario)UsuarioLogado.Value).Codigo.Value, connection);
+                    return BusinessProdutoDeposito.AlterarProdutosPorPacote(getProdutoDeposito(), sqlConsultaProdutos, listAreas, UsuarioLogado.Value.Codigo.Value, connection);
                 }
             }
             catch (Exception er)

@@ -92,7 +92,7 @@ namespace MarketWMS.View.Deposito.Processos.Inventariar
                     try
                     {
                         // A single adjustment inventory holds every selected product.
-                        codigoInventario = BusinessInventarioWMS.GetNovoInventarioAjuste(UsuarioLogado.Value.Deposito.Value, (Usuario)UsuarioLogado.Value);
+                        codigoInventario = BusinessInventarioWMS.GetNovoInventarioAjuste(UsuarioLogado.Value.Deposito.Value, UsuarioLogado.Value);
 
                         foreach (RetornoConsultaSaldoWMSVsERP dado in this.getDadosSelecionados())
                         {
@@ -117,7 +117,7 @@ namespace MarketWMS.View.Deposito.Processos.Inventariar
                     // stays 0 and nothing is closed.
                     if (codigoInventario > 0)
                     {
-                        BusinessInventarioWMS.FinalizarInventario(codigoInventario, ((Usuario)UsuarioLogado.Value).Codigo.Value);
+                        BusinessInventarioWMS.FinalizarInventario(codigoInventario, UsuarioLogado.Value.Codigo.Value);
 
                         consultar(true);
                     }

@@ -53,7 +53,7 @@ namespace MarketWMS.View.Deposito.Processos.Inventariar
             {
                 try
                 {
-                    int codigoInventario = BusinessInventarioWMS.GetNovoInventarioSetor(setor, (Usuario)UsuarioLogado.Value);
+                    int codigoInventario = BusinessInventarioWMS.GetNovoInventarioSetor(setor, UsuarioLogado.Value);
                     // A code of zero or less shows neither a message nor an error.
                     if(codigoInventario > 0)
                     {
