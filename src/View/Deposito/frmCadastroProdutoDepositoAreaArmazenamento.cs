@@ -40,8 +40,7 @@ namespace MarketWMS.View.Deposito
 
         private void areaArmazenamentoMTextBoxLookup_BeforeMSearch(object sender, Market.Base.Forms.Componentes.MKTSearch.MSearchEventArgs e)
         {
-            Market.Model.Search.WMS.Cadastro.ConsultaAreaArmazenamento cons;
-            cons = e.ObjConsulta as Market.Model.Search.WMS.Cadastro.ConsultaAreaArmazenamento;
+            var cons = e.ObjConsulta as Market.Model.Search.WMS.Cadastro.ConsultaAreaArmazenamento;
 
             // Its ProdutoDeposito, Deposito and Setor must already be set with a code, or .Value
             // throws.

@@ -71,9 +71,7 @@ namespace MarketWMS.View.Deposito
             // only by listProdutos being null.
             listProdutos = null;
 
-            ProdutoDeposito produtoDeposito;
-            produtoDeposito = BusinessProdutoDeposito.CreateProdutoDeposito((int)UsuarioLogado.Value.Deposito.Codigo, consultaProdutoDepositoRetornoBase.CdProdutoDeposito);
-            SetDadoAlteracao(produtoDeposito, true);
+            SetDadoAlteracao(BusinessProdutoDeposito.CreateProdutoDeposito((int)UsuarioLogado.Value.Deposito.Codigo, consultaProdutoDepositoRetornoBase.CdProdutoDeposito), true);
 
             txtDsDeposito.Text = UsuarioLogado.Value.Deposito.Codigo.Value.ToString() + " - " + UsuarioLogado.Value.Deposito.Nome;
             // This appends rather than assigns, so any text already in the box stays in front of
@@ -92,11 +90,9 @@ namespace MarketWMS.View.Deposito
             sqlConsultaProdutos = String.Empty;
 
             listProdutos = list;
-            ProdutoDeposito produtoDeposito;
             // The first selected product is loaded as the template for the edited values. A null
             // list returns early, but an empty list makes this index throw.
-            produtoDeposito = BusinessProdutoDeposito.CreateProdutoDeposito((int)UsuarioLogado.Value.Deposito.Codigo, listProdutos[0].CdProdutoDeposito);
-            SetDadoAlteracao(produtoDeposito, true);
+            SetDadoAlteracao(BusinessProdutoDeposito.CreateProdutoDeposito((int)UsuarioLogado.Value.Deposito.Codigo, listProdutos[0].CdProdutoDeposito), true);
 
             txtDsDeposito.Text = UsuarioLogado.Value.Deposito.Codigo.Value.ToString() + " - " + UsuarioLogado.Value.Deposito.Nome;
 
