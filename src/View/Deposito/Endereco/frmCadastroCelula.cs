@@ -58,9 +58,7 @@ namespace MarketWMS.View.Deposito.Endereco
             // Binds the storage areas grid to the cell's AreasArmazenamento list. The name is
             // taken from a lambda, so renaming the property keeps the binding in step.
             this.ucDetalheCadastroAreas.IniciarUC<Market.Model.Entity.WMS.Cadastro.CelulaAreaArmazenamento>(this.bdsPrincipal
-                                                                        , Market.Lib.Functions.Reflection.
-                                                                            GetMemberName<System.Collections.Generic.List<
-                                                                                Market.Model.Entity.WMS.Cadastro.CelulaAreaArmazenamento>>(() => ((Market.Model.Entity.WMS.Cadastro.Celula)this.dado).AreasArmazenamento)
+                                                                        , Market.Lib.Functions.Reflection.GetMemberName(() => this.getCelula().AreasArmazenamento)
                                                                         , typeof(frmCadastroCelulaAreaArmazenamento)
                                                                         , base.MenuForm);
 
