@@ -155,8 +155,8 @@ namespace MarketWMS.View.Deposito.Endereco
         {
             // Opens the label settings dialog. Printing reads the saved settings file again each
             // time, so changes take effect on the next print.
-            using (var p = new frmGerarEtiquetaCelulaConfig())
-                p.ShowDialog();
+            using (var form = new frmGerarEtiquetaCelulaConfig())
+                form.ShowDialog();
         }        
     }
 }
